@@ -1,0 +1,531 @@
+#pragma warning disable 1591, 109, 114, 108
+
+namespace Dbasic {
+using System;
+using System.Media;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using Dbasic.EnhancedControls;
+
+public partial class b4p {
+	/// <summary>
+	/// Empty text counts as 0. Any other text must parse under cul, or a FormatException is thrown
+	/// to the caller's catch.
+	/// </summary>
+	private double ParseNumber(string value){
+		return value == "" ? 0d : double.Parse(value, cul);
+	}
+
+	/// <summary>
+	/// Doubling single quotes lets the value sit inside a '...' SQL literal, so O'Neil is stored as
+	/// O'Neil. Null becomes an empty literal.
+	/// </summary>
+	private string SqlText(string value){
+		return value == null ? "" : value.Replace("'", "''");
+	}
+
+	/// <summary>
+	/// Saves the visual-aid bitmap under the name typed in _txtangle, then stores that file in the
+	/// pictures table. Any failure after errStep is set comes back here once with
+	/// err_mnusavepic_click = 1, which shows the name hint and stops.
+	/// </summary>
+	private string _mnusavepic_click(){
+		string var_extension = "";
+		string var_file = "";
+		int errStep = 0;
+		try{
+			// This branch runs only on the re-entry made from the catch block. localVars holds the
+			// values saved there.
+			if (err_mnusavepic_click > 0) {
+				var_file = localVars[1];
+				var_extension = localVars[0];
+				if (err_mnusavepic_click == 1) {
+					err_mnusavepic_click = 0;
+					MessageBox.Show(@"a name and or .bmp extension needs to be entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+					return "";
+				}
+			}
+			errStep = 1;
+			var_file = _txtangle.Text;
+			// Only the text after the first dot is checked. "coil.bmp" passes, "coil.bmp.old" also
+			// passes, and "coil" with no dot throws on [1], which goes through the retry path to
+			// the same hint.
+			var_words = var_file.Split(@".".ToCharArray());
+			var_extension = ((string[])var_words)[1];
+			if (!CompareEqual(var_extension, "bmp")) {
+				MessageBox.Show(@"a name and or .bmp extension needs to be entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+				return "";
+			}
+			// The file must be written before _mnuadd_click, because that method reads it back
+			// from b4pdir to build the BLOB.
+			_img.SaveImage((Bitmap)_frmvisualaid.MyBitmap, b4pdir + @"\" + var_file);
+			// _mnuadd_click clears _txtangle when it succeeds, so the name is gone after this
+			// call.
+			_mnuadd_click();
+			_tblimage.Refresh();
+			return "";
+		}catch(Exception __ex){
+			if (errStep > 0) {
+				err_mnusavepic_click = errStep;
+				localVars = new string[] { var_extension, var_file };
+				// Re-entering with the flag set shows the message once and clears the flag. No
+				// further retry happens.
+				return _mnusavepic_click();
+			}
+			ShowError(__ex, "_mnusavepic_click");
+			return "";
+		}
+	}
+
+
+	private string _btnclose_click(){
+		try{
+			_frmspringdata.close();
+			_frmmenu.show();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnclose_click");
+			return "";
+		}
+	}
+
+
+	private string _tblimage_selectionchanged(string var_colname, string var_row){
+		try{
+			_tblimage.TableStyles[0].GridColumnStyles[@"name"].Width = 120;
+			_tblimage.TableStyles[0].GridColumnStyles[@"image"].Width = 120;
+			// bool.Parse("false") is always false. This only hides the image table.
+			_tblimage.Visible = bool.Parse(@"false".ToLower(cul));
+			_frmvisualaid.show();
+			// The stored picture name from the selected row is what gets turned into the bitmap.
+			_frmvisualaid.MyBitmap = Other.GetBitmapFromString((string)_tblimage.GetCell(@"name", (int)ParseNumber(var_row), true));
+			// Putting the name back in _txtangle means a later save reuses it unless it is edited.
+			_txtangle.Text = (string)_tblimage.GetCell(@"name", (int)ParseNumber(var_row), true);
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_tblimage_selectionchanged");
+			return "";
+		}
+	}
+
+
+	private string _btnspringrecordclose_click(){
+		try{
+			_frmspringrecord.close();
+			_frmspringdata.show();
+			// The sort is set again after the grid reloads so rows stay in Internal order.
+			_springdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnspringrecordclose_click");
+			return "";
+		}
+	}
+
+
+	private string _mnured_click(){
+		try{
+			// ARGB value of opaque red, kept as text in var_mycolor.
+			var_mycolor = "-65536";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnured_click");
+			return "";
+		}
+	}
+
+
+	private string _springdata_selectionchanged(string var_colname, string var_row){
+		try{
+			// Every GetCell call converts the row text with ParseNumber, so an empty row string
+			// reads row 0.
+			_txtinternal.Text = (string)_springdata.GetCell("Internal", (int)ParseNumber(var_row), true);
+			_txtcoldod.Text = (string)_springdata.GetCell("ColdOd", (int)ParseNumber(var_row), true);
+			_txtcoldfp.Text = (string)_springdata.GetCell("ColdFp", (int)ParseNumber(var_row), true);
+			_txthotod.Text = (string)_springdata.GetCell("HotOd", (int)ParseNumber(var_row), true);
+			_txthotfp.Text = (string)_springdata.GetCell("HotFp", (int)ParseNumber(var_row), true);
+			_txtamtwire.Text = (string)_springdata.GetCell("AmtWire", (int)ParseNumber(var_row), true);
+			_txtpph.Text = (string)_springdata.GetCell("Pph", (int)ParseNumber(var_row), true);
+			_txtwiresize.Text = (string)_springdata.GetCell("WireSize", (int)ParseNumber(var_row), true);
+			_txtcyctime.Text = (string)_springdata.GetCell("CycTime", (int)ParseNumber(var_row), true);
+			_txtmach.Text = (string)_springdata.GetCell("Mach", (int)ParseNumber(var_row), true);
+			_lblindex.Text = var_row;
+			// The key as it was before editing. The update uses it to find the row after Internal
+			// itself has been changed.
+			var_old = _txtinternal.Text;
+			_frmspringrecord.show();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_springdata_selectionchanged");
+			return "";
+		}
+	}
+
+
+	/// <summary>
+	/// Writes each edited field as its own UPDATE inside one transaction.
+	/// </summary>
+	private string _btnspringupdate_click(){
+		try{
+			_con.BeginTransaction();
+			// The key rename must run first. Every later UPDATE matches on the new _txtinternal
+			// value, so moving this line would make those statements find no row. Rows sharing the
+			// old key are all renamed.
+			_cmd.CommandText = (@"update WorkData set Internal = '" + SqlText(_txtinternal.Text) + @"' where (Internal = '" + SqlText(var_old) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set ColdOd = '" + SqlText(_txtcoldod.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set ColdFp = '" + SqlText(_txtcoldfp.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set HotOd = '" + SqlText(_txthotod.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set HotFp = '" + SqlText(_txthotfp.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set AmtWire = '" + SqlText(_txtamtwire.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set Pph = '" + SqlText(_txtpph.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set WireSize = '" + SqlText(_txtwiresize.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set CycTime = '" + SqlText(_txtcyctime.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = (@"update WorkData set Mach = '" + SqlText(_txtmach.Text) + @"' where (Internal = '" + SqlText(_txtinternal.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = @" select * from WorkData ";
+			// Reloads the grid from the table, up to 500 rows.
+			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			// An exception before this line goes straight to ShowError and never reaches
+			// EndTransaction.
+			_con.EndTransaction();
+			_frmspringrecord.close();
+			_frmspringdata.show();
+			_springdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnspringupdate_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>
+	/// Inserts a row into pictures named by _txtangle, with the bytes of the same-named file in
+	/// b4pdir. A failure from step 1 comes back once and shows the name hint.
+	/// </summary>
+	private string _mnuadd_click(){
+		int errStep = 0;
+		try{
+			if (err_mnuadd_click > 0) {
+				if (err_mnuadd_click == 1) {
+					err_mnuadd_click = 0;
+					MessageBox.Show(@"You need to give it a name", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+					return "";
+				}
+			}
+			errStep = 1;
+			// FileToBLOB reads b4pdir\name. A name with no matching file fails here and produces
+			// the hint message.
+			_cmd.CommandText = @"INSERT INTO pictures values('" + SqlText(_txtangle.Text) + @"'," + _cmd.FileToBLOB(b4pdir + @"\" + _txtangle.Text) + @")";
+			_cmd.ExecuteNonQuery();
+			_txtangle.Text = @"";
+			return "";
+		}catch(Exception __ex){
+			if (errStep > 0) {
+				err_mnuadd_click = errStep;
+				localVars = new string[0];
+				return _mnuadd_click();
+			}
+			ShowError(__ex, "_mnuadd_click");
+			return "";
+		}
+	}
+
+
+	private string _btndonefrepos_click(){
+		try{
+			_frmmenu.show();
+			_pnlfreepos.Visible = bool.Parse(@"false".ToLower(cul));
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btndonefrepos_click");
+			return "";
+		}
+	}
+
+
+	private string _btnspringsort_click(){
+		try{
+			_con.BeginTransaction();
+			_cmd.CommandText = @"Select Internal FROM WorkData ORDER BY Internal";
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = @" select * from WorkData ";
+			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_con.EndTransaction();
+			_frmspringrecord.close();
+			_frmspringdata.show();
+			_springdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnspringsort_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>
+	/// A failure while filling the fields re-enters once and then returns with no message. Fields
+	/// filled before the failure keep their new values.
+	/// </summary>
+	private string _camdata_selectionchanged(string var_colname, string var_row){
+		int errStep = 0;
+		try{
+			if (err_camdata_selectionchanged > 0) {
+				var_row = localVars[0];
+				if (err_camdata_selectionchanged == 1) {
+					err_camdata_selectionchanged = 0;
+					return "";
+				}
+			}
+			errStep = 1;
+			_txtmach2.Text = (string)_camdata.GetCell("Mach", (int)ParseNumber(var_row), true);
+			_txtinternal2.Text = (string)_camdata.GetCell("Internal", (int)ParseNumber(var_row), true);
+			_txtcam1.Text = (string)_camdata.GetCell("Cam1", (int)ParseNumber(var_row), true);
+			_txtcam2.Text = (string)_camdata.GetCell("Cam2", (int)ParseNumber(var_row), true);
+			_txtcam3.Text = (string)_camdata.GetCell("Cam3", (int)ParseNumber(var_row), true);
+			_txtcam4.Text = (string)_camdata.GetCell("Cam4", (int)ParseNumber(var_row), true);
+			_txtcam5.Text = (string)_camdata.GetCell("Cam5", (int)ParseNumber(var_row), true);
+			_txtcam6.Text = (string)_camdata.GetCell("Cam6", (int)ParseNumber(var_row), true);
+			_txtcam7.Text = (string)_camdata.GetCell("Cam7", (int)ParseNumber(var_row), true);
+			_txtcam8.Text = (string)_camdata.GetCell("Cam8", (int)ParseNumber(var_row), true);
+			_txtcamang1.Text = (string)_camdata.GetCell("CamAng1", (int)ParseNumber(var_row), true);
+			_txtcamang2.Text = (string)_camdata.GetCell("CamAng2", (int)ParseNumber(var_row), true);
+			_txtcamang3.Text = (string)_camdata.GetCell("CamAng3", (int)ParseNumber(var_row), true);
+			_txtcamang4.Text = (string)_camdata.GetCell("CamAng4", (int)ParseNumber(var_row), true);
+			_txtcamang5.Text = (string)_camdata.GetCell("CamAng5", (int)ParseNumber(var_row), true);
+			_txtcamang6.Text = (string)_camdata.GetCell("CamAng6", (int)ParseNumber(var_row), true);
+			_txtcamang7.Text = (string)_camdata.GetCell("CamAng7", (int)ParseNumber(var_row), true);
+			_txtcamang8.Text = (string)_camdata.GetCell("CamAng8", (int)ParseNumber(var_row), true);
+			_txttool1.Text = (string)_camdata.GetCell("Tool1", (int)ParseNumber(var_row), true);
+			_txttool2.Text = (string)_camdata.GetCell("Tool2", (int)ParseNumber(var_row), true);
+			_txttool3.Text = (string)_camdata.GetCell("Tool3", (int)ParseNumber(var_row), true);
+			_txttool4.Text = (string)_camdata.GetCell("Tool4", (int)ParseNumber(var_row), true);
+			_txttool5.Text = (string)_camdata.GetCell("Tool5", (int)ParseNumber(var_row), true);
+			_txttool6.Text = (string)_camdata.GetCell("Tool6", (int)ParseNumber(var_row), true);
+			_txttool7.Text = (string)_camdata.GetCell("Tool7", (int)ParseNumber(var_row), true);
+			_txttool8.Text = (string)_camdata.GetCell("Tool8", (int)ParseNumber(var_row), true);
+			// The same _lblindex is shared with the spring record screen. It holds whichever row
+			// was opened last.
+			_lblindex.Text = var_row;
+			_frmcampack.show();
+			return "";
+		}catch(Exception __ex){
+			if (errStep > 0) {
+				err_camdata_selectionchanged = errStep;
+				localVars = new string[] { var_row };
+				return _camdata_selectionchanged(var_colname, var_row);
+			}
+			ShowError(__ex, "_camdata_selectionchanged");
+			return "";
+		}
+	}
+
+
+	private string _btnbsf_click(){
+		string var_tstring = "";
+		string var_tstart = "";
+		try{
+			// Backspace for whichever text box var_focused names. The control is looked up as "_"
+			// plus that name in lower case.
+			var_tstart = ((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionStart.ToString(cul);
+			var_tstring = ((IText)(htControls[("_" + var_focused.ToLower(cul))])).Text;
+			// A selection is deleted as a whole and the caret stays at its start.
+			if (((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionLength > 0d) {
+				((IText)(htControls[("_" + var_focused.ToLower(cul))])).Text = var_tstring.Remove((int)ParseNumber(var_tstart), ((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionLength);
+				((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionStart = (int)ParseNumber(var_tstart);
+			} else {
+				// With no selection, the character before the caret is removed. At position 0
+				// nothing changes.
+				if (ParseNumber(var_tstart) > 0d) {
+					((IText)(htControls[("_" + var_focused.ToLower(cul))])).Text = var_tstring.Remove((int)(ParseNumber(var_tstart) - 1d), 1);
+					((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionStart = (int)(ParseNumber(var_tstart) - 1d);
+				}
+			}
+			((CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))])).SelectionLength = 0;
+			((Control)(htControls[("_" + var_focused.ToLower(cul))])).Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnbsf_click");
+			return "";
+		}
+	}
+
+
+	private string _btnclosemain_click(){
+		try{
+			// The connection is released before the menu form closes.
+			if (_con != null) ((IDisposable)_con).Dispose();
+			_frmmenu.close();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnclosemain_click");
+			return "";
+		}
+	}
+
+
+	private string _btnspringinsert_click(){
+		try{
+			_con.BeginTransaction();
+			_cmd.CommandText = (@"insert into WorkData values('" + SqlText(_txtinternal.Text) + @"','" + SqlText(_txtcoldod.Text) + @"','" + SqlText(_txtcoldfp.Text) + @"','" + SqlText(_txthotod.Text) + @"','" + SqlText(_txthotfp.Text) + @"','" + SqlText(_txtamtwire.Text) + @"','" + SqlText(_txtpph.Text) + @"','" + SqlText(_txtwiresize.Text) + @"','" + SqlText(_txtcyctime.Text) + @"','" + SqlText(_txtmach.Text) + @"')");
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = @" select * from WorkData ";
+			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_con.EndTransaction();
+			_frmspringrecord.close();
+			_frmspringdata.show();
+			_springdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnspringinsert_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuundo_click(){
+		try{
+			// Sets the colour value and then runs the same drawing routine as the colour menus.
+			var_mycolor = "-1";
+			_mnudo_click();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuundo_click");
+			return "";
+		}
+	}
+
+
+	private string _btncamdataexit_click(){
+		try{
+			_frmmenu.show();
+			_frmcamdata.close();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btncamdataexit_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>
+	/// The ORDER BY query returns nothing that is used. The grid shows the plain select, up to 500
+	/// rows.
+	/// </summary>
+	private string _fillcamdata(){
+		try{
+			_con.BeginTransaction();
+			_cmd.CommandText = @"Select Internal FROM Cams ORDER BY Internal";
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = @" select * from Cams ";
+			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
+			_con.EndTransaction();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_fillcamdata");
+			return "";
+		}
+	}
+
+
+	private string _btnwrktool_click(){
+		try{
+			_frmfreeposi.show();
+			_txtdia.Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnwrktool_click");
+			return "";
+		}
+	}
+
+
+	private string _btncalcfrepos_click(){
+		string var_timeformat = "";
+		string var_timeformat2 = "";
+		try{
+			// Spc mode counts how many of the five inputs are numeric into var_div. Exactly 5
+			// averages all five. Any other count averages fields 1–3 but divides by that count, so
+			// fields 1–3 must be numbers. Example: 1,2,3,4,5 gives average 3 and spread 5−1 = 4.
+			if (CompareEqual(var_mytool, @"Spc")) {
+				if (Other.IsNumber(_txtdat1.Text) == "true") {
+					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
+				}
+				if (Other.IsNumber(_txtdat2.Text) == "true") {
+					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
+				}
+				if (Other.IsNumber(_txtdat3.Text) == "true") {
+					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
+				}
+				if (Other.IsNumber(_txtdat4.Text) == "true") {
+					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
+				}
+				if (Other.IsNumber(_txtdat5.Text) == "true") {
+					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
+				}
+				// var_div is compared as text. It has to start at "0" for the count to reach "5",
+				// which is why both branches reset it.
+				if (CompareEqual(var_div, "5")) {
+					_txtaver.Text = (double.Parse(_txtdat1.Text, cul) + double.Parse(_txtdat2.Text, cul) + double.Parse(_txtdat3.Text, cul) + double.Parse(_txtdat4.Text, cul) + double.Parse(_txtdat5.Text, cul)).ToString(cul);
+					_txtaver.Text = (double.Parse(_txtaver.Text, cul) / ParseNumber(var_div)).ToString(cul);
+					var_chkmax = System.Math.Max(double.Parse(_txtdat1.Text, cul), System.Math.Max(double.Parse(_txtdat2.Text, cul), System.Math.Max(double.Parse(_txtdat3.Text, cul), System.Math.Max(double.Parse(_txtdat4.Text, cul), double.Parse(_txtdat5.Text, cul))))).ToString(cul);
+					var_chkmin = System.Math.Min(double.Parse(_txtdat1.Text, cul), System.Math.Min(double.Parse(_txtdat2.Text, cul), System.Math.Min(double.Parse(_txtdat3.Text, cul), System.Math.Min(double.Parse(_txtdat4.Text, cul), double.Parse(_txtdat5.Text, cul))))).ToString(cul);
+					_txtdiff.Text = (ParseNumber(var_chkmax) - ParseNumber(var_chkmin)).ToString(cul);
+					// The reset is skipped when a parse throws, so the next press starts counting
+					// from the old value.
+					var_div = "0";
+				} else {
+					_txtaver.Text = (double.Parse(_txtdat1.Text, cul) + double.Parse(_txtdat2.Text, cul) + double.Parse(_txtdat3.Text, cul)).ToString(cul);
+					_txtaver.Text = (double.Parse(_txtaver.Text, cul) / ParseNumber(var_div)).ToString(cul);
+					var_chkmax = System.Math.Max(double.Parse(_txtdat1.Text, cul), System.Math.Max(double.Parse(_txtdat2.Text, cul), double.Parse(_txtdat3.Text, cul))).ToString(cul);
+					var_chkmin = System.Math.Min(double.Parse(_txtdat1.Text, cul), System.Math.Min(double.Parse(_txtdat2.Text, cul), double.Parse(_txtdat3.Text, cul))).ToString(cul);
+					_txtdiff.Text = (ParseNumber(var_chkmax) - ParseNumber(var_chkmin)).ToString(cul);
+					var_div = "0";
+				}
+			} else {
+				// Total feed is diameter × π × coil count. Diameter 10 and 3 coils gives 94.2477…,
+				// shown as 94.25.
+				_txttotalfeed.Text = (double.Parse(_txtdia.Text, cul) * System.Math.PI * double.Parse(_txtcoilcnt.Text, cul)).ToString(cul);
+				// Arc length for the angle is diameter × π / 360 × degrees. Diameter 10 and 90°
+				// gives 7.85.
+				_txtangledeg.Text = (double.Parse(_txtdia.Text, cul) * System.Math.PI / 360d * double.Parse(_txtdeg.Text, cul)).ToString(cul);
+				// "N2" becomes "n2". Its first letter is not 'd', so the double branch always
+				// runs, giving two decimals with group separators, for example 1,234.57.
+				var_timeformat = "N2".ToLower(cul);
+				_txttotalfeed.Text = var_timeformat[0] != 'd' ? double.Parse(_txttotalfeed.Text, cul).ToString(var_timeformat, cul) : ((int)double.Parse(_txttotalfeed.Text, cul)).ToString(var_timeformat, cul);
+				var_timeformat2 = "N2".ToLower(cul);
+				_txtangledeg.Text = var_timeformat2[0] != 'd' ? double.Parse(_txtangledeg.Text, cul).ToString(var_timeformat2, cul) : ((int)double.Parse(_txtangledeg.Text, cul)).ToString(var_timeformat2, cul);
+				// Focus moves to the clear button so the next key press can reset the form.
+				_btnclearfrepos.Focus();
+			}
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btncalcfrepos_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuvistablclose_click(){
+		try{
+			_tblimage.Visible = bool.Parse(@"false".ToLower(cul));
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuvistablclose_click");
+			return "";
+		}
+	}
+
+}
+}
+#pragma warning restore 1591, 126, 109
