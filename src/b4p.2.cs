@@ -454,10 +454,12 @@ public partial class b4p {
 		string var_timeformat = "";
 		string var_timeformat2 = "";
 		try{
-			// Spc mode counts how many of the five inputs are numeric into var_div. Exactly 5
-			// averages all five. Any other count averages fields 1–3 but divides by that count, so
-			// fields 1–3 must be numbers. Example: 1,2,3,4,5 gives average 3 and spread 5−1 = 4.
+			// Spc mode counts how many of the five inputs are numeric into var_div, from 0 at every
+			// Calc. Exactly 5 averages all five. Any other count averages fields 1–3 but divides by
+			// that count, so fields 1–3 must be numbers. Example: 1,2,3,4,5 gives average 3 and
+			// spread 5−1 = 4.
 			if (CompareEqual(var_mytool, @"Spc")) {
+				var_div = "0";
 				if (Other.IsNumber(_txtdat1.Text) == "true") {
 					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
 				}
@@ -473,16 +475,13 @@ public partial class b4p {
 				if (Other.IsNumber(_txtdat5.Text) == "true") {
 					var_div = (ParseNumber(var_div) + 1d).ToString(cul);
 				}
-				// var_div is compared as text. It has to start at "0" for the count to reach "5",
-				// which is why both branches reset it.
+				// var_div is compared as text.
 				if (CompareEqual(var_div, "5")) {
 					_txtaver.Text = (double.Parse(_txtdat1.Text, cul) + double.Parse(_txtdat2.Text, cul) + double.Parse(_txtdat3.Text, cul) + double.Parse(_txtdat4.Text, cul) + double.Parse(_txtdat5.Text, cul)).ToString(cul);
 					_txtaver.Text = (double.Parse(_txtaver.Text, cul) / ParseNumber(var_div)).ToString(cul);
 					var_chkmax = System.Math.Max(double.Parse(_txtdat1.Text, cul), System.Math.Max(double.Parse(_txtdat2.Text, cul), System.Math.Max(double.Parse(_txtdat3.Text, cul), System.Math.Max(double.Parse(_txtdat4.Text, cul), double.Parse(_txtdat5.Text, cul))))).ToString(cul);
 					var_chkmin = System.Math.Min(double.Parse(_txtdat1.Text, cul), System.Math.Min(double.Parse(_txtdat2.Text, cul), System.Math.Min(double.Parse(_txtdat3.Text, cul), System.Math.Min(double.Parse(_txtdat4.Text, cul), double.Parse(_txtdat5.Text, cul))))).ToString(cul);
 					_txtdiff.Text = (ParseNumber(var_chkmax) - ParseNumber(var_chkmin)).ToString(cul);
-					// The reset is skipped when a parse throws, so the next press starts counting
-					// from the old value.
 					var_div = "0";
 				} else {
 					_txtaver.Text = (double.Parse(_txtdat1.Text, cul) + double.Parse(_txtdat2.Text, cul) + double.Parse(_txtdat3.Text, cul)).ToString(cul);
@@ -522,6 +521,396 @@ public partial class b4p {
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_mnuvistablclose_click");
+			return "";
+		}
+	}
+
+
+	private string _initializecontrols(){
+		try{
+			_altextbox.Add(@"txtDia");
+			_altextbox.Add(@"txtCoilCnt");
+			_altextbox.Add(@"txtDeg");
+			_altextdata.Add(@"txtDat1");
+			_altextdata.Add(@"txtDat2");
+			_altextdata.Add(@"txtDat3");
+			_altextdata.Add(@"txtDat4");
+			_altextdata.Add(@"txtDat5");
+			// Each input box tells _textboxes_gotfocus that it has the focus; each keypad key
+			// _btn1f to _btn11f types through _numbers_click.
+			for (int i = 0; i < _altextbox.Count; i++) AddRuntimeEvent("_" + ((string)_altextbox[i]).ToLower(cul), "GotFocus", "_textboxes_gotfocus");
+			for (int i = 0; i < _altextdata.Count; i++) AddRuntimeEvent("_" + ((string)_altextdata[i]).ToLower(cul), "GotFocus", "_textboxes_gotfocus");
+			for (int i = 1; i <= 11; i++) AddRuntimeEvent("_btn" + i.ToString(cul) + "f", "Click", "_numbers_click");
+			htControls.Remove("_img");
+			_img = new ImageLibEx.ImageLibEx();
+			htControls.Add("_img", _img);
+			if (!CEnhancedObject.htShemotAzamim.Contains(_img)) CEnhancedObject.htShemotAzamim.Add(_img, "_img");
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_initializecontrols");
+			return "";
+		}
+	}
+
+
+	private string _textboxes_gotfocus(){
+		try{
+			// The name that _btnbsf_click and _numbers_click look up.
+			var_focused = sender;
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_textboxes_gotfocus");
+			return "";
+		}
+	}
+
+
+	private string _numbers_click(){
+		CEnhancedTextBox var_box = null;
+		int var_tstart = 0;
+		string var_key = "";
+		try{
+			// The pressed key's text goes into the box var_focused names at its caret, in place of
+			// a selection, and the caret stands after it.
+			var_key = ((IText)(htControls[("_" + sender.ToLower(cul))])).Text;
+			var_box = (CEnhancedTextBox)(htControls[("_" + var_focused.ToLower(cul))]);
+			var_tstart = var_box.SelectionStart;
+			var_box.Text = var_box.Text.Remove(var_tstart, var_box.SelectionLength).Insert(var_tstart, var_key);
+			var_box.SelectionStart = var_tstart + var_key.Length;
+			var_box.SelectionLength = 0;
+			var_box.Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_numbers_click");
+			return "";
+		}
+	}
+
+
+	private string _btncf_click(){
+		try{
+			((IText)(htControls[("_" + var_focused.ToLower(cul))])).Text = @"";
+			((Control)(htControls[("_" + var_focused.ToLower(cul))])).Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btncf_click");
+			return "";
+		}
+	}
+
+
+	private string _btntabf_click(){
+		System.Collections.ArrayList var_list = null;
+		int var_next = 0;
+		try{
+			// The next box of the current tool's list, from the last back to the first.
+			var_list = CompareEqual(var_mytool, @"Spc") ? _altextdata : _altextbox;
+			for (int i = 0; i < var_list.Count; i++) {
+				if (((string)var_list[i]).ToLower(cul) == var_focused.ToLower(cul)) var_next = (i + 1) % var_list.Count;
+			}
+			((Control)(htControls[("_" + ((string)var_list[var_next]).ToLower(cul))])).Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btntabf_click");
+			return "";
+		}
+	}
+
+
+	private string _btnclearfrepos_click(){
+		try{
+			_txtdia.Text = @"";
+			_txtcoilcnt.Text = @"";
+			_txtdeg.Text = @"";
+			_txttotalfeed.Text = @"";
+			_txtangledeg.Text = @"";
+			_txtdat1.Text = @"";
+			_txtdat2.Text = @"";
+			_txtdat3.Text = @"";
+			_txtdat4.Text = @"";
+			_txtdat5.Text = @"";
+			_txtaver.Text = @"";
+			_txtdiff.Text = @"";
+			if (CompareEqual(var_mytool, @"Spc")) {
+				_txtdat1.Focus();
+			} else {
+				_txtdia.Focus();
+			}
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnclearfrepos_click");
+			return "";
+		}
+	}
+
+
+	private string _mnutoolfrepos_click(){
+		try{
+			var_mytool = "FreePos";
+			_pnlspc.Visible = bool.Parse(@"false".ToLower(cul));
+			_pnlfreepos.Visible = bool.Parse(@"true".ToLower(cul));
+			_txtdia.Focus();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnutoolfrepos_click");
+			return "";
+		}
+	}
+
+
+	private string _btnsprintdata_click(){
+		try{
+			_fillspringdata();
+			_frmspringdata.show();
+			_springdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnsprintdata_click");
+			return "";
+		}
+	}
+
+
+	private string _fillspringdata(){
+		try{
+			_con.BeginTransaction();
+			_cmd.CommandText = @"Select Internal FROM WorkData ORDER BY Internal";
+			_cmd.ExecuteNonQuery();
+			_cmd.CommandText = @" select * from WorkData ";
+			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_con.EndTransaction();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_fillspringdata");
+			return "";
+		}
+	}
+
+
+	private string _btnspringclearrec_click(){
+		try{
+			_txtinternal.Text = @"";
+			_txtcoldod.Text = @"";
+			_txtcoldfp.Text = @"";
+			_txthotod.Text = @"";
+			_txthotfp.Text = @"";
+			_txtamtwire.Text = @"";
+			_txtpph.Text = @"";
+			_txtwiresize.Text = @"";
+			_txtcyctime.Text = @"";
+			_txtmach.Text = @"";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btnspringclearrec_click");
+			return "";
+		}
+	}
+
+
+	private string _btncamdata_click(){
+		try{
+			_fillcamdata();
+			_frmcamdata.show();
+			_camdata.dataTable.DefaultView.Sort = "Internal asc";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_btncamdata_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>The Cams columns, in the order of the table.</summary>
+	private static readonly string[] CamColumns = { "Mach", "Internal", "Cam1", "Cam2", "Cam3", "Cam4", "Cam5", "Cam6", "Cam7", "Cam8", "CamAng1", "CamAng2", "CamAng3", "CamAng4", "CamAng5", "CamAng6", "CamAng7", "CamAng8", "Tool1", "Tool2", "Tool3", "Tool4", "Tool5", "Tool6", "Tool7", "Tool8" };
+
+	/// <summary>The cam pack's 26 boxes, in the order of CamColumns.</summary>
+	private CEnhancedTextBox[] CamFields(){
+		return new CEnhancedTextBox[] { _txtmach2, _txtinternal2, _txtcam1, _txtcam2, _txtcam3, _txtcam4, _txtcam5, _txtcam6, _txtcam7, _txtcam8, _txtcamang1, _txtcamang2, _txtcamang3, _txtcamang4, _txtcamang5, _txtcamang6, _txtcamang7, _txtcamang8, _txttool1, _txttool2, _txttool3, _txttool4, _txttool5, _txttool6, _txttool7, _txttool8 };
+	}
+
+	/// <summary>
+	/// Runs sql with each cam pack field as the parameter named after its column, reloads the grid
+	/// and goes back to the sorted list, as _mnudelete_click does.
+	/// </summary>
+	private void WriteCamPack(string sql){
+		_con.BeginTransaction();
+		_cmd.CommandText = sql;
+		for (int i = 0; i < CamColumns.Length; i++) _cmd.SetParameter("@" + CamColumns[i], CamFields()[i].Text);
+		_cmd.ExecuteNonQuery();
+		_cmd.CommandText = @" select * from Cams ";
+		_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
+		_con.EndTransaction();
+		_frmcampack.close();
+		_frmcamdata.show();
+		_camdata.dataTable.DefaultView.Sort = "Internal asc";
+	}
+
+
+	private string _mnuupdate_click(){
+		try{
+			// The row is found by the Internal value shown; no old key is kept for a cam pack.
+			WriteCamPack(@"update Cams set " + string.Join(@", ", Array.ConvertAll(CamColumns, c => c + @" = @" + c)) + @" where (Internal = @Internal)");
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuupdate_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuinsert_click(){
+		try{
+			WriteCamPack(@"insert into Cams values(@" + string.Join(@", @", CamColumns) + @")");
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuinsert_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuclear_click(){
+		try{
+			foreach (CEnhancedTextBox var_box in CamFields()) var_box.Text = @"";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuclear_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>Writes the cam pack to b4pdir\Internal.txt, one field a line in the Cams column order.</summary>
+	private string _mnusave_click(){
+		try{
+			if (_txtinternal2.Text == "") {
+				MessageBox.Show(@"an Internal number needs to be entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+				return "";
+			}
+			System.IO.File.WriteAllLines(b4pdir + @"\" + _txtinternal2.Text + @".txt", Array.ConvertAll(CamFields(), var_box => var_box.Text));
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnusave_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>Reads the file that _mnusave_click wrote for the Internal number typed back into the fields.</summary>
+	private string _mnuopen_click(){
+		string var_file = "";
+		string[] var_lines = null;
+		try{
+			var_file = b4pdir + @"\" + _txtinternal2.Text + @".txt";
+			if (_txtinternal2.Text == "" || !System.IO.File.Exists(var_file)) {
+				MessageBox.Show(@"the Internal number of a saved cam pack needs to be entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+				return "";
+			}
+			var_lines = System.IO.File.ReadAllLines(var_file);
+			for (int i = 0; i < CamColumns.Length; i++) CamFields()[i].Text = var_lines[i];
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuopen_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuvisualaid_click(){
+		try{
+			_frmvisualaid.show();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuvisualaid_click");
+			return "";
+		}
+	}
+
+
+	private string _mnublue_click(){
+		try{
+			// ARGB value of opaque blue, kept as text in var_mycolor.
+			var_mycolor = "-16776961";
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnublue_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>
+	/// Draws a line in var_mycolor from the centre (var_x1, var_y1) to the point at the angle in
+	/// _txtangle on a circle of radius 100: 0 degrees straight up, turning clockwise as on a cam
+	/// dial. With no colour chosen or an angle that is not a number, the retry path shows a hint.
+	/// </summary>
+	private string _mnudo_click(){
+		Pen var_pen = null;
+		int errStep = 0;
+		try{
+			if (err_mnudo_click > 0) {
+				if (err_mnudo_click == 1) {
+					err_mnudo_click = 0;
+					MessageBox.Show(@"a color needs to be chosen and an angle entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+					return "";
+				}
+			}
+			errStep = 1;
+			var_pen = new Pen(Color.FromArgb(int.Parse(var_mycolor, cul)), 2);
+			var_x = (ParseNumber(var_x1) + 100d * System.Math.Sin(double.Parse(_txtangle.Text, cul) * System.Math.PI / 180d)).ToString(cul);
+			var_y = (ParseNumber(var_y1) - 100d * System.Math.Cos(double.Parse(_txtangle.Text, cul) * System.Math.PI / 180d)).ToString(cul);
+			_frmvisualaid.graphics.DrawLine(var_pen, (float)ParseNumber(var_x1), (float)ParseNumber(var_y1), (float)ParseNumber(var_x), (float)ParseNumber(var_y));
+			_frmvisualaid.Refresh();
+			return "";
+		}catch(Exception __ex){
+			if (errStep > 0) {
+				err_mnudo_click = errStep;
+				localVars = new string[0];
+				return _mnudo_click();
+			}
+			ShowError(__ex, "_mnudo_click");
+			return "";
+		}
+	}
+
+
+	private string _mnuvisclear_click(){
+		try{
+			_frmvisualaid.graphics.FillRectangle(new SolidBrush(_frmvisualaid.BackColor), 0, 0, _frmvisualaid.Width, _frmvisualaid.Height);
+			_frmvisualaid.Refresh();
+			return "";
+		}catch(Exception __ex){
+			ShowError(__ex, "_mnuvisclear_click");
+			return "";
+		}
+	}
+
+
+	/// <summary>Deletes the pictures row named in _txtangle and lists the pictures again.</summary>
+	private string _mnuvisdelete_click(){
+		int errStep = 0;
+		try{
+			if (err_mnuvisdelete_click > 0) {
+				if (err_mnuvisdelete_click == 1) {
+					err_mnuvisdelete_click = 0;
+					MessageBox.Show(@"the name of a stored picture needs to be entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+					return "";
+				}
+			}
+			errStep = 1;
+			_cmd.CommandText = @"delete from pictures where (name = @name)";
+			_cmd.SetParameter(@"@name", _txtangle.Text);
+			_cmd.ExecuteNonQuery();
+			_mnuopenpic_click();
+			_txtangle.Text = @"";
+			return "";
+		}catch(Exception __ex){
+			if (errStep > 0) {
+				err_mnuvisdelete_click = errStep;
+				localVars = new string[0];
+				return _mnuvisdelete_click();
+			}
+			ShowError(__ex, "_mnuvisdelete_click");
 			return "";
 		}
 	}

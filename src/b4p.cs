@@ -301,6 +301,10 @@ private int err_mnuvisdelete_click=0;
 		(){
 
 		try{
+		_fillcamdata();
+		_frmcampack.close();
+		_frmcamdata.show();
+		_camdata.dataTable.DefaultView.Sort="Internal asc";
 		return "";
 		}
 		catch(Exception s){ShowError(s, "_mnusort_click");return "";}
