@@ -851,7 +851,7 @@ public partial class b4p {
 			if (err_mnudo_click > 0) {
 				if (err_mnudo_click == 1) {
 					err_mnudo_click = 0;
-					MessageBox.Show(@"a color needs to be chosen and an angle entered", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+					MessageBox.Show(@"a color needs to be chosen and the angle entered as a number", @"", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 					return "";
 				}
 			}

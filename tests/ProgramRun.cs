@@ -35,7 +35,7 @@ public sealed class ProgramRun
 			try {
 				run.Program = (b4p)typeof(CEnhancedForm).GetField("b", Hidden).GetValue(Application.OpenForms[0]);
 				steps(run);
-				Assert.DoesNotContain(run.Messages, m => m.StartsWith("Basic4ppc"));
+				Assert.DoesNotContain(run.Messages, m => m.Contains("An error occurred"));
 			} catch (Exception ex) {
 				failure = ex;
 			}

@@ -90,7 +90,7 @@ public class WorkToolsTests
 			run.Click("btnWrkTool", "mnuSpc");
 			run.Keypad("1\t2\t\t4\t5");
 			run.Click("btnCalcFrePos");
-			Assert.Single(run.Messages, m => m.StartsWith("Basic4ppc") && m.Contains("_btncalcfrepos_click"));
+			Assert.Single(run.Messages, m => m.Contains("An error occurred on sub _btncalcfrepos_click"));
 			run.Messages.Clear();
 			run.Type("txtDat3", "3");
 			run.Click("btnCalcFrePos");
