@@ -734,8 +734,9 @@ public partial class b4p {
 	/// </summary>
 	private void WriteCamPack(string sql){
 		_con.BeginTransaction();
+		CEnhancedTextBox[] var_fields = CamFields();
 		_cmd.CommandText = sql;
-		for (int i = 0; i < CamColumns.Length; i++) _cmd.SetParameter("@" + CamColumns[i], CamFields()[i].Text);
+		for (int i = 0; i < CamColumns.Length; i++) _cmd.SetParameter("@" + CamColumns[i], var_fields[i].Text);
 		_cmd.ExecuteNonQuery();
 		_cmd.CommandText = @" select * from Cams ";
 		_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
@@ -800,6 +801,7 @@ public partial class b4p {
 	private string _mnuopen_click(){
 		string var_file = "";
 		string[] var_lines = null;
+		CEnhancedTextBox[] var_fields = CamFields();
 		try{
 			var_file = b4pdir + @"\" + _txtinternal2.Text + @".txt";
 			if (_txtinternal2.Text == "" || !System.IO.File.Exists(var_file)) {
@@ -807,7 +809,7 @@ public partial class b4p {
 				return "";
 			}
 			var_lines = System.IO.File.ReadAllLines(var_file);
-			for (int i = 0; i < CamColumns.Length; i++) CamFields()[i].Text = var_lines[i];
+			for (int i = 0; i < var_fields.Length; i++) var_fields[i].Text = var_lines[i];
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_mnuopen_click");
