@@ -98,8 +98,8 @@ public partial class b4p {
 			// bool.Parse("false") is always false. This only hides the image table.
 			_tblimage.Visible = bool.Parse(@"false".ToLower(cul));
 			_frmvisualaid.show();
-			// The stored picture name from the selected row is what gets turned into the bitmap.
-			_frmvisualaid.MyBitmap = Other.GetBitmapFromString((string)_tblimage.GetCell(@"name", (int)ParseNumber(var_row), true));
+			// The picture stored in the selected row is what gets turned into the bitmap.
+			_frmvisualaid.MyBitmap = Other.GetBitmapFromString((string)_tblimage.GetCell(@"image", (int)ParseNumber(var_row), true));
 			// Putting the name back in _txtangle means a later save reuses it unless it is edited.
 			_txtangle.Text = (string)_tblimage.GetCell(@"name", (int)ParseNumber(var_row), true);
 			return "";
@@ -195,14 +195,14 @@ public partial class b4p {
 			_cmd.CommandText = @" select * from WorkData ";
 			// Reloads the grid from the table, up to 500 rows.
 			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
-			// An exception before this line goes straight to ShowError and never reaches
-			// EndTransaction.
+			// An exception before this line is rolled back in the catch.
 			_con.EndTransaction();
 			_frmspringrecord.close();
 			_frmspringdata.show();
 			_springdata.dataTable.DefaultView.Sort = "Internal asc";
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_btnspringupdate_click");
 			return "";
 		}
@@ -267,6 +267,7 @@ public partial class b4p {
 			_springdata.dataTable.DefaultView.Sort = "Internal asc";
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_btnspringsort_click");
 			return "";
 		}
@@ -387,6 +388,7 @@ public partial class b4p {
 			_springdata.dataTable.DefaultView.Sort = "Internal asc";
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_btnspringinsert_click");
 			return "";
 		}
@@ -432,6 +434,7 @@ public partial class b4p {
 			_con.EndTransaction();
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_fillcamdata");
 			return "";
 		}
@@ -455,9 +458,8 @@ public partial class b4p {
 		string var_timeformat2 = "";
 		try{
 			// Spc mode counts how many of the five inputs are numeric into var_div, from 0 at every
-			// Calc. Exactly 5 averages all five. Any other count averages fields 1–3 but divides by
-			// that count, so fields 1–3 must be numbers. Example: 1,2,3,4,5 gives average 3 and
-			// spread 5−1 = 4.
+			// Calc. Exactly 5 averages all five. Any other count averages fields 1–3, so fields 1–3
+			// must be numbers. Example: 1,2,3,4,5 gives average 3 and spread 5−1 = 4.
 			if (CompareEqual(var_mytool, @"Spc")) {
 				var_div = "0";
 				if (Other.IsNumber(_txtdat1.Text) == "true") {
@@ -485,7 +487,7 @@ public partial class b4p {
 					var_div = "0";
 				} else {
 					_txtaver.Text = (double.Parse(_txtdat1.Text, cul) + double.Parse(_txtdat2.Text, cul) + double.Parse(_txtdat3.Text, cul)).ToString(cul);
-					_txtaver.Text = (double.Parse(_txtaver.Text, cul) / ParseNumber(var_div)).ToString(cul);
+					_txtaver.Text = (double.Parse(_txtaver.Text, cul) / 3d).ToString(cul);
 					var_chkmax = System.Math.Max(double.Parse(_txtdat1.Text, cul), System.Math.Max(double.Parse(_txtdat2.Text, cul), double.Parse(_txtdat3.Text, cul))).ToString(cul);
 					var_chkmin = System.Math.Min(double.Parse(_txtdat1.Text, cul), System.Math.Min(double.Parse(_txtdat2.Text, cul), double.Parse(_txtdat3.Text, cul))).ToString(cul);
 					_txtdiff.Text = (ParseNumber(var_chkmax) - ParseNumber(var_chkmin)).ToString(cul);
@@ -681,6 +683,7 @@ public partial class b4p {
 			_con.EndTransaction();
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_fillspringdata");
 			return "";
 		}
@@ -753,6 +756,7 @@ public partial class b4p {
 			WriteCamPack(@"update Cams set " + string.Join(@", ", Array.ConvertAll(CamColumns, c => c + @" = @" + c)) + @" where (Internal = @Internal)");
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_mnuupdate_click");
 			return "";
 		}
@@ -764,6 +768,7 @@ public partial class b4p {
 			WriteCamPack(@"insert into Cams values(@" + string.Join(@", @", CamColumns) + @")");
 			return "";
 		}catch(Exception __ex){
+			_con.RollbackTransaction();
 			ShowError(__ex, "_mnuinsert_click");
 			return "";
 		}

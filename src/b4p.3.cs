@@ -25,6 +25,7 @@ namespace Dbasic {
             _camdata.dataTable.DefaultView.Sort = "Internal asc";
             return "";
         } catch (Exception e3) {
+			_con.RollbackTransaction();
 			ShowError(e3, "_mnudelete_click");
             return ""; }}
 	}

@@ -380,7 +380,7 @@ private int err_mnuvisdelete_click=0;
 		_tblimage.Visible= bool.Parse("true".ToLower(cul));
 		return "";
 		}
-		catch(Exception s){ShowError(s, "_mnuopenpic_click");return "";}
+		catch(Exception s){_con.RollbackTransaction();ShowError(s, "_mnuopenpic_click");return "";}
 		}
 
 		private string _mnuclose_click 
@@ -410,7 +410,7 @@ private int err_mnuvisdelete_click=0;
 		_springdata.dataTable.DefaultView.Sort="Internal asc";
 		return "";
 		}
-		catch(Exception s){ShowError(s, "_btnspringdelete_click");return "";}
+		catch(Exception s){_con.RollbackTransaction();ShowError(s, "_btnspringdelete_click");return "";}
 		}
 
 		public bool CompareEqual(string rSide, string lSide) {

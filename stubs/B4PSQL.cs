@@ -38,6 +38,12 @@ namespace B4PSQL
 			transaction.Commit();
 		}
 
+		/// <summary>Undoes the transaction that BeginTransaction began, unless EndTransaction has ended it.</summary>
+		public void RollbackTransaction()
+		{
+			if (transaction != null && transaction.Connection != null) transaction.Rollback();
+		}
+
 		public void Dispose()
 		{
 			connection.Dispose();
@@ -71,7 +77,7 @@ namespace B4PSQL
 			if (command.CommandText != "") command.ExecuteNonQuery();
 		}
 
-		/// <summary>Fills the table with up to maxRows rows of the query, every value as text.</summary>
+		/// <summary>Fills the table with up to maxRows rows of the query, every value as text, a blob in base 64.</summary>
 		public void ExecuteTable(DataGrid grid, int maxRows)
 		{
 			DataTable rows = new DataTable();
@@ -79,7 +85,10 @@ namespace B4PSQL
 				for (int i = 0; i < reader.FieldCount; i++) rows.Columns.Add(reader.GetName(i), typeof(string));
 				while (rows.Rows.Count < maxRows && reader.Read()) {
 					DataRow row = rows.NewRow();
-					for (int i = 0; i < reader.FieldCount; i++) row[i] = Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture);
+					for (int i = 0; i < reader.FieldCount; i++) {
+						object value = reader.GetValue(i);
+						row[i] = value is byte[] ? Convert.ToBase64String((byte[])value) : Convert.ToString(value, CultureInfo.InvariantCulture);
+					}
 					rows.Rows.Add(row);
 				}
 			}

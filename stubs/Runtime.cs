@@ -67,12 +67,7 @@ namespace Dbasic
 
 	public class Other
 	{
-		private readonly b4p b;
-
-		public Other(b4p b)
-		{
-			this.b = b;
-		}
+		public Other(b4p b) { }
 
 		public string IsNumber(string text)
 		{
@@ -80,10 +75,11 @@ namespace Dbasic
 			return double.TryParse(text, NumberStyles.Float, b4p.cul, out d) ? "true" : "false";
 		}
 
-		/// <summary>A copy of the picture in the file, so that the file stays free to be written.</summary>
-		public Bitmap GetBitmapFromString(string file)
+		/// <summary>The picture in a blob cell as Command.ExecuteTable gives it, in base 64.</summary>
+		public Bitmap GetBitmapFromString(string data)
 		{
-			using (Image image = Image.FromFile(Path.Combine(b.b4pdir, CEnhancedObject.LocalPath(file))))
+			using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(data)))
+			using (Image image = Image.FromStream(stream))
 				return new Bitmap(image);
 		}
 	}

@@ -80,6 +80,8 @@ public class VisualAidTests
 			run.Click("mnuOpenPic");
 			Assert.True(run.Get<Control>("tblImage").Visible);
 			Assert.Equal(new[] { "coil.bmp" }, run.Rows("tblImage", "name"));
+			// The picture comes from the database, not from the file.
+			File.Delete(file);
 			run.Pick("tblImage", 0);
 			Assert.False(run.Get<Control>("tblImage").Visible);
 			Assert.Equal("coil.bmp", run.Text("txtAngle"));

@@ -70,6 +70,10 @@ public class WorkToolsTests
 			run.Keypad("2\t4\t6");
 			run.Click("btnCalcFrePos");
 			Assert.Equal(new[] { "4", "4" }, new[] { run.Text("txtAver"), run.Text("txtDiff") });
+			// With four data the first three are averaged.
+			run.Keypad("\t8");
+			run.Click("btnCalcFrePos");
+			Assert.Equal(new[] { "4", "4" }, new[] { run.Text("txtAver"), run.Text("txtDiff") });
 			// Tab goes from the last box back to the first.
 			run.Click("btnClearFrePos");
 			run.Keypad("\t\t\t\t\t7");
