@@ -194,7 +194,7 @@ public partial class b4p {
 			_cmd.ExecuteNonQuery();
 			_cmd.CommandText = @" select * from WorkData ";
 			// Reloads the grid from the table, up to 500 rows.
-			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
 			// An exception before this line is rolled back in the catch.
 			_con.EndTransaction();
 			_frmspringrecord.close();
@@ -260,7 +260,7 @@ public partial class b4p {
 			_cmd.CommandText = @"Select Internal FROM WorkData ORDER BY Internal";
 			_cmd.ExecuteNonQuery();
 			_cmd.CommandText = @" select * from WorkData ";
-			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
 			_con.EndTransaction();
 			_frmspringrecord.close();
 			_frmspringdata.show();
@@ -381,7 +381,7 @@ public partial class b4p {
 			_cmd.CommandText = (@"insert into WorkData values('" + SqlText(_txtinternal.Text) + @"','" + SqlText(_txtcoldod.Text) + @"','" + SqlText(_txtcoldfp.Text) + @"','" + SqlText(_txthotod.Text) + @"','" + SqlText(_txthotfp.Text) + @"','" + SqlText(_txtamtwire.Text) + @"','" + SqlText(_txtpph.Text) + @"','" + SqlText(_txtwiresize.Text) + @"','" + SqlText(_txtcyctime.Text) + @"','" + SqlText(_txtmach.Text) + @"')");
 			_cmd.ExecuteNonQuery();
 			_cmd.CommandText = @" select * from WorkData ";
-			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
 			_con.EndTransaction();
 			_frmspringrecord.close();
 			_frmspringdata.show();
@@ -430,7 +430,7 @@ public partial class b4p {
 			_cmd.CommandText = @"Select Internal FROM Cams ORDER BY Internal";
 			_cmd.ExecuteNonQuery();
 			_cmd.CommandText = @" select * from Cams ";
-			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
+			_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
 			_con.EndTransaction();
 			return "";
 		}catch(Exception __ex){
@@ -679,7 +679,7 @@ public partial class b4p {
 			_cmd.CommandText = @"Select Internal FROM WorkData ORDER BY Internal";
 			_cmd.ExecuteNonQuery();
 			_cmd.CommandText = @" select * from WorkData ";
-			_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
+			_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("SpringData"), 500);
 			_con.EndTransaction();
 			return "";
 		}catch(Exception __ex){
@@ -742,7 +742,7 @@ public partial class b4p {
 		for (int i = 0; i < CamColumns.Length; i++) _cmd.SetParameter("@" + CamColumns[i], var_fields[i].Text);
 		_cmd.ExecuteNonQuery();
 		_cmd.CommandText = @" select * from Cams ";
-		_cmd.ExecuteTable((DataGrid)(object)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
+		_cmd.ExecuteTable((DataGrid)CEnhancedObject.GetControlStringOrRef("CamData"), 500);
 		_con.EndTransaction();
 		_frmcampack.close();
 		_frmcamdata.show();
