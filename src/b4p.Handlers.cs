@@ -95,8 +95,7 @@ public partial class b4p {
 		try{
 			_tblimage.TableStyles[0].GridColumnStyles[@"name"].Width = 120;
 			_tblimage.TableStyles[0].GridColumnStyles[@"image"].Width = 120;
-			// bool.Parse("false") is always false. This only hides the image table.
-			_tblimage.Visible = bool.Parse(@"false".ToLower(cul));
+			_tblimage.Visible = false;
 			_frmvisualaid.show();
 			// The picture stored in the selected row is what gets turned into the bitmap.
 			_frmvisualaid.MyBitmap = Other.GetBitmapFromString((string)_tblimage.GetCell(@"image", (int)ParseNumber(var_row), true));
@@ -245,7 +244,7 @@ public partial class b4p {
 	private string _btndonefrepos_click(){
 		try{
 			_frmmenu.show();
-			_pnlfreepos.Visible = bool.Parse(@"false".ToLower(cul));
+			_pnlfreepos.Visible = false;
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_btndonefrepos_click");
@@ -454,8 +453,6 @@ public partial class b4p {
 
 
 	private string _btncalcfrepos_click(){
-		string var_timeformat = "";
-		string var_timeformat2 = "";
 		try{
 			// Spc mode counts how many of the five inputs are numeric into var_div, from 0 at every
 			// Calc. Exactly 5 averages all five. Any other count averages fields 1–3, so fields 1–3
@@ -500,12 +497,9 @@ public partial class b4p {
 				// Arc length for the angle is diameter × π / 360 × degrees. Diameter 10 and 90°
 				// gives 7.85.
 				_txtangledeg.Text = (double.Parse(_txtdia.Text, cul) * System.Math.PI / 360d * double.Parse(_txtdeg.Text, cul)).ToString(cul);
-				// "N2" becomes "n2". Its first letter is not 'd', so the double branch always
-				// runs, giving two decimals with group separators, for example 1,234.57.
-				var_timeformat = "N2".ToLower(cul);
-				_txttotalfeed.Text = var_timeformat[0] != 'd' ? double.Parse(_txttotalfeed.Text, cul).ToString(var_timeformat, cul) : ((int)double.Parse(_txttotalfeed.Text, cul)).ToString(var_timeformat, cul);
-				var_timeformat2 = "N2".ToLower(cul);
-				_txtangledeg.Text = var_timeformat2[0] != 'd' ? double.Parse(_txtangledeg.Text, cul).ToString(var_timeformat2, cul) : ((int)double.Parse(_txtangledeg.Text, cul)).ToString(var_timeformat2, cul);
+				// Two decimals with group separators, for example 1,234.57.
+				_txttotalfeed.Text = double.Parse(_txttotalfeed.Text, cul).ToString("N2", cul);
+				_txtangledeg.Text = double.Parse(_txtangledeg.Text, cul).ToString("N2", cul);
 				// Focus moves to the clear button so the next key press can reset the form.
 				_btnclearfrepos.Focus();
 			}
@@ -519,7 +513,7 @@ public partial class b4p {
 
 	private string _mnuvistablclose_click(){
 		try{
-			_tblimage.Visible = bool.Parse(@"false".ToLower(cul));
+			_tblimage.Visible = false;
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_mnuvistablclose_click");
@@ -649,8 +643,8 @@ public partial class b4p {
 	private string _mnutoolfrepos_click(){
 		try{
 			var_mytool = "FreePos";
-			_pnlspc.Visible = bool.Parse(@"false".ToLower(cul));
-			_pnlfreepos.Visible = bool.Parse(@"true".ToLower(cul));
+			_pnlspc.Visible = false;
+			_pnlfreepos.Visible = true;
 			_txtdia.Focus();
 			return "";
 		}catch(Exception __ex){

@@ -289,8 +289,8 @@ private int err_mnuvisdelete_click=0;
 
 		try{
 		var_mytool="Spc";
-		_pnlfreepos.Visible= bool.Parse("false".ToLower(cul));
-		_pnlspc.Visible= bool.Parse("true".ToLower(cul));
+		_pnlfreepos.Visible= false;
+		_pnlspc.Visible= true;
 		_txtdat1.Focus();
 		return "";
 		}
@@ -377,7 +377,7 @@ private int err_mnuvisdelete_click=0;
 		_cmd.CommandText= " select name,image from pictures ";
 		_cmd.ExecuteTable((System.Windows.Forms.DataGrid)CEnhancedObject.GetControlStringOrRef("tblImage"),500);
 		_con.EndTransaction();
-		_tblimage.Visible= bool.Parse("true".ToLower(cul));
+		_tblimage.Visible= true;
 		return "";
 		}
 		catch(Exception s){_con.RollbackTransaction();ShowError(s, "_mnuopenpic_click");return "";}
