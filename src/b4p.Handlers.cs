@@ -125,8 +125,8 @@ public partial class b4p {
 
 	private string _mnured_click(){
 		try{
-			// ARGB value of opaque red, kept as text in var_mycolor.
-			var_mycolor = "-65536";
+			// The colour is kept in var_mycolor as the text of its ARGB value.
+			var_mycolor = Color.Red.ToArgb().ToString(cul);
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_mnured_click");
@@ -396,8 +396,8 @@ public partial class b4p {
 
 	private string _mnuundo_click(){
 		try{
-			// Sets the colour value and then runs the same drawing routine as the colour menus.
-			var_mycolor = "-1";
+			// Draws the line at the angle typed again, in white, as Color → Do draws it.
+			var_mycolor = Color.White.ToArgb().ToString(cul);
 			_mnudo_click();
 			return "";
 		}catch(Exception __ex){
@@ -830,8 +830,8 @@ public partial class b4p {
 
 	private string _mnublue_click(){
 		try{
-			// ARGB value of opaque blue, kept as text in var_mycolor.
-			var_mycolor = "-16776961";
+			// The colour is kept in var_mycolor as the text of its ARGB value.
+			var_mycolor = Color.Blue.ToArgb().ToString(cul);
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_mnublue_click");
