@@ -2,10 +2,8 @@
 
 namespace Dbasic {
 using System;
-using System.Media;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using Dbasic.EnhancedControls;
 
 public partial class b4p {

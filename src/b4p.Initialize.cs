@@ -1,14 +1,10 @@
-  using System.Data.SqlClient; 
   using System.Drawing;
   using System.Windows.Forms;
   using System.Collections;
-  using System.IO;
 
   using Dbasic.EnhancedControls;
-  using Dbasic.EnhancedMath;
 
   using Dbasic.EnhancedSystem;
-  using Dbasic.DatabaseBasic;
 
   namespace Dbasic 
     {

@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Threading;
 using Dbasic.EnhancedControls;
 using System.Text;
-using System.Security.Cryptography;
 using B4PSQL;
-using ImageLibEx;
-using FormLib;
 namespace Dbasic{
 	public partial class b4p
 	{

@@ -13,10 +13,6 @@ namespace Dbasic.EnhancedSystem
 	public delegate string del2(string colName, string row);
 }
 
-namespace Dbasic.EnhancedMath { }
-
-namespace Dbasic.DatabaseBasic { }
-
 namespace Dbasic
 {
 	public class CCompareNumbers { }
