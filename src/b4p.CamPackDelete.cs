@@ -24,9 +24,9 @@ namespace Dbasic {
             // Sort is reapplied after reload so the refreshed list appears ordered by Internal.
             _camdata.dataTable.DefaultView.Sort = "Internal asc";
             return "";
-        } catch (Exception e3) {
+        } catch (Exception __ex) {
 			_con.RollbackTransaction();
-			ShowError(e3, "_mnudelete_click");
+			ShowError(__ex, "_mnudelete_click");
             return ""; }}
 	}
 }

@@ -916,4 +916,4 @@ public partial class b4p {
 
 }
 }
-#pragma warning restore 1591, 126, 109
+#pragma warning restore 1591, 109, 114, 108
