@@ -125,7 +125,7 @@
 
               // The control is added to the form's Controls before it is registered in htControls.
               // The same pair of steps follows every child control.
-              _frmspringdata.Controls.Add( (Control)_btnclose );
+              _frmspringdata.Controls.Add( _btnclose );
               htControls.Add("_btnclose", _btnclose);
 
               // Tables take their name in the constructor as well as through the name property.
@@ -150,7 +150,7 @@
 
               _springdata.AddEvents();
 
-              _frmspringdata.Controls.Add( (Control)_springdata );
+              _frmspringdata.Controls.Add( _springdata );
               htControls.Add("_springdata", _springdata);
 
               _frmcamdata = new CEnhancedForm(this);
@@ -178,7 +178,7 @@
 
               _btncamdataexit.AddEvents();
 
-              _frmcamdata.Controls.Add( (Control)_btncamdataexit );
+              _frmcamdata.Controls.Add( _btncamdataexit );
               htControls.Add("_btncamdataexit", _btncamdataexit);
 
               _camdata = new CEnhancedTable(this,"_camdata");
@@ -199,7 +199,7 @@
 
               _camdata.AddEvents();
 
-              _frmcamdata.Controls.Add( (Control)_camdata );
+              _frmcamdata.Controls.Add( _camdata );
               htControls.Add("_camdata", _camdata);
 
               _frmspringrecord = new CEnhancedForm(this);
@@ -229,7 +229,7 @@
               _lblindex.Font =              new Font(_lblindex.Font.Name, 9, _lblindex.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_lblindex );
+              _frmspringrecord.Controls.Add( _lblindex );
               htControls.Add("_lblindex", _lblindex);
 
               // The record buttons form a grid of two rows (130 and 160) and three columns (15, 90
@@ -250,7 +250,7 @@
 
               _btnspringsort.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringsort );
+              _frmspringrecord.Controls.Add( _btnspringsort );
               htControls.Add("_btnspringsort", _btnspringsort);
 
               _btnspringdelete = new CEnhancedButton(this);
@@ -269,7 +269,7 @@
 
               _btnspringdelete.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringdelete );
+              _frmspringrecord.Controls.Add( _btnspringdelete );
               htControls.Add("_btnspringdelete", _btnspringdelete);
 
               _btnspringupdate = new CEnhancedButton(this);
@@ -288,7 +288,7 @@
 
               _btnspringupdate.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringupdate );
+              _frmspringrecord.Controls.Add( _btnspringupdate );
               htControls.Add("_btnspringupdate", _btnspringupdate);
 
               _btnspringinsert = new CEnhancedButton(this);
@@ -307,7 +307,7 @@
 
               _btnspringinsert.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringinsert );
+              _frmspringrecord.Controls.Add( _btnspringinsert );
               htControls.Add("_btnspringinsert", _btnspringinsert);
 
               _btnspringclearrec = new CEnhancedButton(this);
@@ -326,7 +326,7 @@
 
               _btnspringclearrec.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringclearrec );
+              _frmspringrecord.Controls.Add( _btnspringclearrec );
               htControls.Add("_btnspringclearrec", _btnspringclearrec);
 
               _btnspringrecordclose = new CEnhancedButton(this);
@@ -345,7 +345,7 @@
 
               _btnspringrecordclose.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_btnspringrecordclose );
+              _frmspringrecord.Controls.Add( _btnspringrecordclose );
               htControls.Add("_btnspringrecordclose", _btnspringrecordclose);
 
               // The caption labels are laid out in two columns at x=5 and x=120, on rows 20 apart:
@@ -368,7 +368,7 @@
               _label10.Font =              new Font(_label10.Font.Name, 7, _label10.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label10 );
+              _frmspringrecord.Controls.Add( _label10 );
               htControls.Add("_label10", _label10);
 
               _label9 = new CEnhancedLabel(this);
@@ -386,7 +386,7 @@
               _label9.Font =              new Font(_label9.Font.Name, 7, _label9.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label9 );
+              _frmspringrecord.Controls.Add( _label9 );
               htControls.Add("_label9", _label9);
 
               _label8 = new CEnhancedLabel(this);
@@ -404,7 +404,7 @@
               _label8.Font =              new Font(_label8.Font.Name, 7, _label8.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label8 );
+              _frmspringrecord.Controls.Add( _label8 );
               htControls.Add("_label8", _label8);
 
               _label7 = new CEnhancedLabel(this);
@@ -422,7 +422,7 @@
               _label7.Font =              new Font(_label7.Font.Name, 7, _label7.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label7 );
+              _frmspringrecord.Controls.Add( _label7 );
               htControls.Add("_label7", _label7);
 
               _label6 = new CEnhancedLabel(this);
@@ -440,7 +440,7 @@
               _label6.Font =              new Font(_label6.Font.Name, 7, _label6.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label6 );
+              _frmspringrecord.Controls.Add( _label6 );
               htControls.Add("_label6", _label6);
 
               _label5 = new CEnhancedLabel(this);
@@ -458,7 +458,7 @@
               _label5.Font =              new Font(_label5.Font.Name, 7, _label5.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label5 );
+              _frmspringrecord.Controls.Add( _label5 );
               htControls.Add("_label5", _label5);
 
               _label4 = new CEnhancedLabel(this);
@@ -476,7 +476,7 @@
               _label4.Font =              new Font(_label4.Font.Name, 7, _label4.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label4 );
+              _frmspringrecord.Controls.Add( _label4 );
               htControls.Add("_label4", _label4);
 
               _label3 = new CEnhancedLabel(this);
@@ -494,7 +494,7 @@
               _label3.Font =              new Font(_label3.Font.Name, 7, _label3.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label3 );
+              _frmspringrecord.Controls.Add( _label3 );
               htControls.Add("_label3", _label3);
 
               _label2 = new CEnhancedLabel(this);
@@ -512,7 +512,7 @@
               _label2.Font =              new Font(_label2.Font.Name, 7, _label2.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label2 );
+              _frmspringrecord.Controls.Add( _label2 );
               htControls.Add("_label2", _label2);
 
               _label1 = new CEnhancedLabel(this);
@@ -530,7 +530,7 @@
               _label1.Font =              new Font(_label1.Font.Name, 7, _label1.Font.Style);
 
 
-              _frmspringrecord.Controls.Add( (Control)_label1 );
+              _frmspringrecord.Controls.Add( _label1 );
               htControls.Add("_label1", _label1);
 
               // Each text box shares its top value with the caption label of the same row. For
@@ -554,7 +554,7 @@
 
               _txtmach.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtmach );
+              _frmspringrecord.Controls.Add( _txtmach );
               htControls.Add("_txtmach", _txtmach);
 
               _txtwiresize = new CEnhancedTextBox(this);
@@ -575,7 +575,7 @@
 
               _txtwiresize.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtwiresize );
+              _frmspringrecord.Controls.Add( _txtwiresize );
               htControls.Add("_txtwiresize", _txtwiresize);
 
               _txtamtwire = new CEnhancedTextBox(this);
@@ -596,7 +596,7 @@
 
               _txtamtwire.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtamtwire );
+              _frmspringrecord.Controls.Add( _txtamtwire );
               htControls.Add("_txtamtwire", _txtamtwire);
 
               _txthotod = new CEnhancedTextBox(this);
@@ -617,7 +617,7 @@
 
               _txthotod.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txthotod );
+              _frmspringrecord.Controls.Add( _txthotod );
               htControls.Add("_txthotod", _txthotod);
 
               _txtcoldod = new CEnhancedTextBox(this);
@@ -638,7 +638,7 @@
 
               _txtcoldod.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtcoldod );
+              _frmspringrecord.Controls.Add( _txtcoldod );
               htControls.Add("_txtcoldod", _txtcoldod);
 
               _txtcyctime = new CEnhancedTextBox(this);
@@ -659,7 +659,7 @@
 
               _txtcyctime.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtcyctime );
+              _frmspringrecord.Controls.Add( _txtcyctime );
               htControls.Add("_txtcyctime", _txtcyctime);
 
               _txtpph = new CEnhancedTextBox(this);
@@ -680,7 +680,7 @@
 
               _txtpph.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtpph );
+              _frmspringrecord.Controls.Add( _txtpph );
               htControls.Add("_txtpph", _txtpph);
 
               _txthotfp = new CEnhancedTextBox(this);
@@ -701,7 +701,7 @@
 
               _txthotfp.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txthotfp );
+              _frmspringrecord.Controls.Add( _txthotfp );
               htControls.Add("_txthotfp", _txthotfp);
 
               _txtcoldfp = new CEnhancedTextBox(this);
@@ -722,7 +722,7 @@
 
               _txtcoldfp.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtcoldfp );
+              _frmspringrecord.Controls.Add( _txtcoldfp );
               htControls.Add("_txtcoldfp", _txtcoldfp);
 
               _txtinternal = new CEnhancedTextBox(this);
@@ -743,7 +743,7 @@
 
               _txtinternal.AddEvents();
 
-              _frmspringrecord.Controls.Add( (Control)_txtinternal );
+              _frmspringrecord.Controls.Add( _txtinternal );
               htControls.Add("_txtinternal", _txtinternal);
 
               _frmvisualaid = new CEnhancedForm(this);
@@ -773,7 +773,7 @@
 
               _tblimage.AddEvents();
 
-              _frmvisualaid.Controls.Add( (Control)_tblimage );
+              _frmvisualaid.Controls.Add( _tblimage );
               htControls.Add("_tblimage", _tblimage);
 
               _lblangle = new CEnhancedLabel(this);
@@ -791,7 +791,7 @@
               _lblangle.Font =              new Font(_lblangle.Font.Name, 9, _lblangle.Font.Style);
 
 
-              _frmvisualaid.Controls.Add( (Control)_lblangle );
+              _frmvisualaid.Controls.Add( _lblangle );
               htControls.Add("_lblangle", _lblangle);
 
               _txtangle = new CEnhancedTextBox(this);
@@ -812,7 +812,7 @@
 
               _txtangle.AddEvents();
 
-              _frmvisualaid.Controls.Add( (Control)_txtangle );
+              _frmvisualaid.Controls.Add( _txtangle );
               htControls.Add("_txtangle", _txtangle);
 
               // This menu's parent is the form. The entries below name "_mnucolor" as their
@@ -981,7 +981,7 @@
               _lblmach2.Font =              new Font(_lblmach2.Font.Name, 8, _lblmach2.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lblmach2 );
+              _frmcampack.Controls.Add( _lblmach2 );
               htControls.Add("_lblmach2", _lblmach2);
 
               _lblinternal2 = new CEnhancedLabel(this);
@@ -999,7 +999,7 @@
               _lblinternal2.Font =              new Font(_lblinternal2.Font.Name, 9, _lblinternal2.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lblinternal2 );
+              _frmcampack.Controls.Add( _lblinternal2 );
               htControls.Add("_lblinternal2", _lblinternal2);
 
               // _txtmach2 and _txtinternal2 share the header row at top 4 with their labels
@@ -1022,7 +1022,7 @@
 
               _txtmach2.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtmach2 );
+              _frmcampack.Controls.Add( _txtmach2 );
               htControls.Add("_txtmach2", _txtmach2);
 
               _txtinternal2 = new CEnhancedTextBox(this);
@@ -1043,7 +1043,7 @@
 
               _txtinternal2.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtinternal2 );
+              _frmcampack.Controls.Add( _txtinternal2 );
               htControls.Add("_txtinternal2", _txtinternal2);
 
               // Row n of the cam pack sits at top 45 + 20*(n-1), so row 8 is at 185. The tool
@@ -1066,7 +1066,7 @@
 
               _txttool8.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool8 );
+              _frmcampack.Controls.Add( _txttool8 );
               htControls.Add("_txttool8", _txttool8);
 
               _txttool7 = new CEnhancedTextBox(this);
@@ -1087,7 +1087,7 @@
 
               _txttool7.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool7 );
+              _frmcampack.Controls.Add( _txttool7 );
               htControls.Add("_txttool7", _txttool7);
 
               _txttool6 = new CEnhancedTextBox(this);
@@ -1108,7 +1108,7 @@
 
               _txttool6.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool6 );
+              _frmcampack.Controls.Add( _txttool6 );
               htControls.Add("_txttool6", _txttool6);
 
               _txttool5 = new CEnhancedTextBox(this);
@@ -1129,7 +1129,7 @@
 
               _txttool5.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool5 );
+              _frmcampack.Controls.Add( _txttool5 );
               htControls.Add("_txttool5", _txttool5);
 
               _txttool4 = new CEnhancedTextBox(this);
@@ -1150,7 +1150,7 @@
 
               _txttool4.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool4 );
+              _frmcampack.Controls.Add( _txttool4 );
               htControls.Add("_txttool4", _txttool4);
 
               _txttool3 = new CEnhancedTextBox(this);
@@ -1171,7 +1171,7 @@
 
               _txttool3.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool3 );
+              _frmcampack.Controls.Add( _txttool3 );
               htControls.Add("_txttool3", _txttool3);
 
               _txttool2 = new CEnhancedTextBox(this);
@@ -1192,7 +1192,7 @@
 
               _txttool2.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool2 );
+              _frmcampack.Controls.Add( _txttool2 );
               htControls.Add("_txttool2", _txttool2);
 
               _txttool1 = new CEnhancedTextBox(this);
@@ -1213,7 +1213,7 @@
 
               _txttool1.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txttool1 );
+              _frmcampack.Controls.Add( _txttool1 );
               htControls.Add("_txttool1", _txttool1);
 
               // The cam-angle column is at x=80 with width 73, which ends exactly where the tool
@@ -1236,7 +1236,7 @@
 
               _txtcamang8.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang8 );
+              _frmcampack.Controls.Add( _txtcamang8 );
               htControls.Add("_txtcamang8", _txtcamang8);
 
               _txtcamang7 = new CEnhancedTextBox(this);
@@ -1257,7 +1257,7 @@
 
               _txtcamang7.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang7 );
+              _frmcampack.Controls.Add( _txtcamang7 );
               htControls.Add("_txtcamang7", _txtcamang7);
 
               _txtcamang6 = new CEnhancedTextBox(this);
@@ -1278,7 +1278,7 @@
 
               _txtcamang6.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang6 );
+              _frmcampack.Controls.Add( _txtcamang6 );
               htControls.Add("_txtcamang6", _txtcamang6);
 
               _txtcamang5 = new CEnhancedTextBox(this);
@@ -1299,7 +1299,7 @@
 
               _txtcamang5.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang5 );
+              _frmcampack.Controls.Add( _txtcamang5 );
               htControls.Add("_txtcamang5", _txtcamang5);
 
               _txtcamang4 = new CEnhancedTextBox(this);
@@ -1320,7 +1320,7 @@
 
               _txtcamang4.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang4 );
+              _frmcampack.Controls.Add( _txtcamang4 );
               htControls.Add("_txtcamang4", _txtcamang4);
 
               _txtcamang3 = new CEnhancedTextBox(this);
@@ -1341,7 +1341,7 @@
 
               _txtcamang3.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang3 );
+              _frmcampack.Controls.Add( _txtcamang3 );
               htControls.Add("_txtcamang3", _txtcamang3);
 
               _txtcamang2 = new CEnhancedTextBox(this);
@@ -1362,7 +1362,7 @@
 
               _txtcamang2.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang2 );
+              _frmcampack.Controls.Add( _txtcamang2 );
               htControls.Add("_txtcamang2", _txtcamang2);
 
               _txtcamang1 = new CEnhancedTextBox(this);
@@ -1383,7 +1383,7 @@
 
               _txtcamang1.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcamang1 );
+              _frmcampack.Controls.Add( _txtcamang1 );
               htControls.Add("_txtcamang1", _txtcamang1);
 
               // The cam column is at x=20 with width 60, which ends at 80 where the angle column
@@ -1406,7 +1406,7 @@
 
               _txtcam8.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam8 );
+              _frmcampack.Controls.Add( _txtcam8 );
               htControls.Add("_txtcam8", _txtcam8);
 
               _txtcam7 = new CEnhancedTextBox(this);
@@ -1427,7 +1427,7 @@
 
               _txtcam7.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam7 );
+              _frmcampack.Controls.Add( _txtcam7 );
               htControls.Add("_txtcam7", _txtcam7);
 
               _txtcam6 = new CEnhancedTextBox(this);
@@ -1448,7 +1448,7 @@
 
               _txtcam6.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam6 );
+              _frmcampack.Controls.Add( _txtcam6 );
               htControls.Add("_txtcam6", _txtcam6);
 
               _txtcam5 = new CEnhancedTextBox(this);
@@ -1469,7 +1469,7 @@
 
               _txtcam5.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam5 );
+              _frmcampack.Controls.Add( _txtcam5 );
               htControls.Add("_txtcam5", _txtcam5);
 
               _txtcam4 = new CEnhancedTextBox(this);
@@ -1490,7 +1490,7 @@
 
               _txtcam4.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam4 );
+              _frmcampack.Controls.Add( _txtcam4 );
               htControls.Add("_txtcam4", _txtcam4);
 
               _txtcam3 = new CEnhancedTextBox(this);
@@ -1511,7 +1511,7 @@
 
               _txtcam3.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam3 );
+              _frmcampack.Controls.Add( _txtcam3 );
               htControls.Add("_txtcam3", _txtcam3);
 
               _txtcam2 = new CEnhancedTextBox(this);
@@ -1532,7 +1532,7 @@
 
               _txtcam2.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam2 );
+              _frmcampack.Controls.Add( _txtcam2 );
               htControls.Add("_txtcam2", _txtcam2);
 
               _txtcam1 = new CEnhancedTextBox(this);
@@ -1553,7 +1553,7 @@
 
               _txtcam1.AddEvents();
 
-              _frmcampack.Controls.Add( (Control)_txtcam1 );
+              _frmcampack.Controls.Add( _txtcam1 );
               htControls.Add("_txtcam1", _txtcam1);
 
               // The column headers sit at top 27, between the header row at 4 and the first data
@@ -1573,7 +1573,7 @@
               _lbltool.Font =              new Font(_lbltool.Font.Name, 9, _lbltool.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbltool );
+              _frmcampack.Controls.Add( _lbltool );
               htControls.Add("_lbltool", _lbltool);
 
               _lblcamangle = new CEnhancedLabel(this);
@@ -1591,7 +1591,7 @@
               _lblcamangle.Font =              new Font(_lblcamangle.Font.Name, 9, _lblcamangle.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lblcamangle );
+              _frmcampack.Controls.Add( _lblcamangle );
               htControls.Add("_lblcamangle", _lblcamangle);
 
               _lblcam = new CEnhancedLabel(this);
@@ -1609,7 +1609,7 @@
               _lblcam.Font =              new Font(_lblcam.Font.Name, 9, _lblcam.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lblcam );
+              _frmcampack.Controls.Add( _lblcam );
               htControls.Add("_lblcam", _lblcam);
 
               // The row-number labels are created from 8 down to 1, except _lbl1 comes before
@@ -1629,7 +1629,7 @@
               _lbl8.Font =              new Font(_lbl8.Font.Name, 9, _lbl8.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl8 );
+              _frmcampack.Controls.Add( _lbl8 );
               htControls.Add("_lbl8", _lbl8);
 
               _lbl7 = new CEnhancedLabel(this);
@@ -1647,7 +1647,7 @@
               _lbl7.Font =              new Font(_lbl7.Font.Name, 9, _lbl7.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl7 );
+              _frmcampack.Controls.Add( _lbl7 );
               htControls.Add("_lbl7", _lbl7);
 
               _lbl6 = new CEnhancedLabel(this);
@@ -1665,7 +1665,7 @@
               _lbl6.Font =              new Font(_lbl6.Font.Name, 9, _lbl6.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl6 );
+              _frmcampack.Controls.Add( _lbl6 );
               htControls.Add("_lbl6", _lbl6);
 
               _lbl5 = new CEnhancedLabel(this);
@@ -1683,7 +1683,7 @@
               _lbl5.Font =              new Font(_lbl5.Font.Name, 9, _lbl5.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl5 );
+              _frmcampack.Controls.Add( _lbl5 );
               htControls.Add("_lbl5", _lbl5);
 
               _lbl4 = new CEnhancedLabel(this);
@@ -1701,7 +1701,7 @@
               _lbl4.Font =              new Font(_lbl4.Font.Name, 9, _lbl4.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl4 );
+              _frmcampack.Controls.Add( _lbl4 );
               htControls.Add("_lbl4", _lbl4);
 
               _lbl3 = new CEnhancedLabel(this);
@@ -1719,7 +1719,7 @@
               _lbl3.Font =              new Font(_lbl3.Font.Name, 9, _lbl3.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl3 );
+              _frmcampack.Controls.Add( _lbl3 );
               htControls.Add("_lbl3", _lbl3);
 
               _lbl1 = new CEnhancedLabel(this);
@@ -1737,7 +1737,7 @@
               _lbl1.Font =              new Font(_lbl1.Font.Name, 9, _lbl1.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl1 );
+              _frmcampack.Controls.Add( _lbl1 );
               htControls.Add("_lbl1", _lbl1);
 
               _lbl2 = new CEnhancedLabel(this);
@@ -1755,7 +1755,7 @@
               _lbl2.Font =              new Font(_lbl2.Font.Name, 9, _lbl2.Font.Style);
 
 
-              _frmcampack.Controls.Add( (Control)_lbl2 );
+              _frmcampack.Controls.Add( _lbl2 );
               htControls.Add("_lbl2", _lbl2);
 
               // Both "Tools" and "File" attach to _frmcampack. Their entries name these menus,
@@ -1911,7 +1911,7 @@
 
               _btnwrktool.AddEvents();
 
-              _frmmenu.Controls.Add( (Control)_btnwrktool );
+              _frmmenu.Controls.Add( _btnwrktool );
               htControls.Add("_btnwrktool", _btnwrktool);
 
               _btncamdata = new CEnhancedButton(this);
@@ -1930,7 +1930,7 @@
 
               _btncamdata.AddEvents();
 
-              _frmmenu.Controls.Add( (Control)_btncamdata );
+              _frmmenu.Controls.Add( _btncamdata );
               htControls.Add("_btncamdata", _btncamdata);
 
               _btnclosemain = new CEnhancedButton(this);
@@ -1949,7 +1949,7 @@
 
               _btnclosemain.AddEvents();
 
-              _frmmenu.Controls.Add( (Control)_btnclosemain );
+              _frmmenu.Controls.Add( _btnclosemain );
               htControls.Add("_btnclosemain", _btnclosemain);
 
               _btnsprintdata = new CEnhancedButton(this);
@@ -1968,7 +1968,7 @@
 
               _btnsprintdata.AddEvents();
 
-              _frmmenu.Controls.Add( (Control)_btnsprintdata );
+              _frmmenu.Controls.Add( _btnsprintdata );
               htControls.Add("_btnsprintdata", _btnsprintdata);
 
               _frmfreeposi = new CEnhancedForm(this);
@@ -2001,7 +2001,7 @@
 
               _pnlspc.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_pnlspc );
+              _frmfreeposi.Controls.Add( _pnlspc );
               htControls.Add("_pnlspc", _pnlspc);
 
               _lbldiff = new CEnhancedLabel(this);
@@ -2020,7 +2020,7 @@
 
 
               // Controls inside a panel use coordinates relative to the panel, not to the form.
-              _pnlspc.Controls.Add( (Control)_lbldiff );
+              _pnlspc.Controls.Add( _lbldiff );
               htControls.Add("_lbldiff", _lbldiff);
 
               _lblaver = new CEnhancedLabel(this);
@@ -2038,7 +2038,7 @@
               _lblaver.Font =              new Font(_lblaver.Font.Name, 9, _lblaver.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lblaver );
+              _pnlspc.Controls.Add( _lblaver );
               htControls.Add("_lblaver", _lblaver);
 
               // The five "Data" labels stand on rows 25 apart (5, 30, 55, 80, 105). Aver is at 130
@@ -2058,7 +2058,7 @@
               _lbldat5.Font =              new Font(_lbldat5.Font.Name, 9, _lbldat5.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lbldat5 );
+              _pnlspc.Controls.Add( _lbldat5 );
               htControls.Add("_lbldat5", _lbldat5);
 
               _lbldat4 = new CEnhancedLabel(this);
@@ -2076,7 +2076,7 @@
               _lbldat4.Font =              new Font(_lbldat4.Font.Name, 9, _lbldat4.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lbldat4 );
+              _pnlspc.Controls.Add( _lbldat4 );
               htControls.Add("_lbldat4", _lbldat4);
 
               _lbldat3 = new CEnhancedLabel(this);
@@ -2094,7 +2094,7 @@
               _lbldat3.Font =              new Font(_lbldat3.Font.Name, 9, _lbldat3.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lbldat3 );
+              _pnlspc.Controls.Add( _lbldat3 );
               htControls.Add("_lbldat3", _lbldat3);
 
               _lbldat2 = new CEnhancedLabel(this);
@@ -2112,7 +2112,7 @@
               _lbldat2.Font =              new Font(_lbldat2.Font.Name, 9, _lbldat2.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lbldat2 );
+              _pnlspc.Controls.Add( _lbldat2 );
               htControls.Add("_lbldat2", _lbldat2);
 
               _lbldat1 = new CEnhancedLabel(this);
@@ -2130,7 +2130,7 @@
               _lbldat1.Font =              new Font(_lbldat1.Font.Name, 9, _lbldat1.Font.Style);
 
 
-              _pnlspc.Controls.Add( (Control)_lbldat1 );
+              _pnlspc.Controls.Add( _lbldat1 );
               htControls.Add("_lbldat1", _lbldat1);
 
               // _altextbox is a second ArrayList stored in htControls. It is created empty here.
@@ -2155,7 +2155,7 @@
 
               _btndonefrepos.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btndonefrepos );
+              _frmfreeposi.Controls.Add( _btndonefrepos );
               htControls.Add("_btndonefrepos", _btndonefrepos);
 
               _btnclearfrepos = new CEnhancedButton(this);
@@ -2174,7 +2174,7 @@
 
               _btnclearfrepos.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btnclearfrepos );
+              _frmfreeposi.Controls.Add( _btnclearfrepos );
               htControls.Add("_btnclearfrepos", _btnclearfrepos);
 
               _btncalcfrepos = new CEnhancedButton(this);
@@ -2193,7 +2193,7 @@
 
               _btncalcfrepos.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btncalcfrepos );
+              _frmfreeposi.Controls.Add( _btncalcfrepos );
               htControls.Add("_btncalcfrepos", _btncalcfrepos);
 
               // The keypad is a grid with cells 25 wide and 20 high, with rows at 20, 40, 60 and
@@ -2216,7 +2216,7 @@
 
               _btntabf.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btntabf );
+              _frmfreeposi.Controls.Add( _btntabf );
               htControls.Add("_btntabf", _btntabf);
 
               _btn11f = new CEnhancedButton(this);
@@ -2235,7 +2235,7 @@
 
               _btn11f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn11f );
+              _frmfreeposi.Controls.Add( _btn11f );
               htControls.Add("_btn11f", _btn11f);
 
               _btn3f = new CEnhancedButton(this);
@@ -2254,7 +2254,7 @@
 
               _btn3f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn3f );
+              _frmfreeposi.Controls.Add( _btn3f );
               htControls.Add("_btn3f", _btn3f);
 
               _btn2f = new CEnhancedButton(this);
@@ -2273,7 +2273,7 @@
 
               _btn2f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn2f );
+              _frmfreeposi.Controls.Add( _btn2f );
               htControls.Add("_btn2f", _btn2f);
 
               _btncf = new CEnhancedButton(this);
@@ -2292,7 +2292,7 @@
 
               _btncf.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btncf );
+              _frmfreeposi.Controls.Add( _btncf );
               htControls.Add("_btncf", _btncf);
 
               _btn6f = new CEnhancedButton(this);
@@ -2311,7 +2311,7 @@
 
               _btn6f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn6f );
+              _frmfreeposi.Controls.Add( _btn6f );
               htControls.Add("_btn6f", _btn6f);
 
               _btn5f = new CEnhancedButton(this);
@@ -2330,7 +2330,7 @@
 
               _btn5f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn5f );
+              _frmfreeposi.Controls.Add( _btn5f );
               htControls.Add("_btn5f", _btn5f);
 
               _btnbsf = new CEnhancedButton(this);
@@ -2349,7 +2349,7 @@
 
               _btnbsf.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btnbsf );
+              _frmfreeposi.Controls.Add( _btnbsf );
               htControls.Add("_btnbsf", _btnbsf);
 
               _btn9f = new CEnhancedButton(this);
@@ -2368,7 +2368,7 @@
 
               _btn9f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn9f );
+              _frmfreeposi.Controls.Add( _btn9f );
               htControls.Add("_btn9f", _btn9f);
 
               _btn8f = new CEnhancedButton(this);
@@ -2387,7 +2387,7 @@
 
               _btn8f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn8f );
+              _frmfreeposi.Controls.Add( _btn8f );
               htControls.Add("_btn8f", _btn8f);
 
               // "0" starts at x=10 and is 50 wide, ending at 60, where the "." key begins.
@@ -2407,7 +2407,7 @@
 
               _btn10f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn10f );
+              _frmfreeposi.Controls.Add( _btn10f );
               htControls.Add("_btn10f", _btn10f);
 
               _btn1f = new CEnhancedButton(this);
@@ -2426,7 +2426,7 @@
 
               _btn1f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn1f );
+              _frmfreeposi.Controls.Add( _btn1f );
               htControls.Add("_btn1f", _btn1f);
 
               _btn4f = new CEnhancedButton(this);
@@ -2445,7 +2445,7 @@
 
               _btn4f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn4f );
+              _frmfreeposi.Controls.Add( _btn4f );
               htControls.Add("_btn4f", _btn4f);
 
               _btn7f = new CEnhancedButton(this);
@@ -2464,7 +2464,7 @@
 
               _btn7f.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_btn7f );
+              _frmfreeposi.Controls.Add( _btn7f );
               htControls.Add("_btn7f", _btn7f);
 
               // _pnlfreepos is visible at start while _pnlspc is hidden. The two overlap on the
@@ -2482,7 +2482,7 @@
 
               _pnlfreepos.AddEvents();
 
-              _frmfreeposi.Controls.Add( (Control)_pnlfreepos );
+              _frmfreeposi.Controls.Add( _pnlfreepos );
               htControls.Add("_pnlfreepos", _pnlfreepos);
 
               _label27 = new CEnhancedLabel(this);
@@ -2500,7 +2500,7 @@
               _label27.Font =              new Font(_label27.Font.Name, 9, _label27.Font.Style);
 
 
-              _pnlfreepos.Controls.Add( (Control)_label27 );
+              _pnlfreepos.Controls.Add( _label27 );
               htControls.Add("_label27", _label27);
 
               _label28 = new CEnhancedLabel(this);
@@ -2518,7 +2518,7 @@
               _label28.Font =              new Font(_label28.Font.Name, 9, _label28.Font.Style);
 
 
-              _pnlfreepos.Controls.Add( (Control)_label28 );
+              _pnlfreepos.Controls.Add( _label28 );
               htControls.Add("_label28", _label28);
 
               // The text boxes for total feed and angle are green, like the output boxes on
@@ -2541,7 +2541,7 @@
 
               _txttotalfeed.AddEvents();
 
-              _pnlfreepos.Controls.Add( (Control)_txttotalfeed );
+              _pnlfreepos.Controls.Add( _txttotalfeed );
               htControls.Add("_txttotalfeed", _txttotalfeed);
 
               _txtangledeg = new CEnhancedTextBox(this);
@@ -2562,7 +2562,7 @@
 
               _txtangledeg.AddEvents();
 
-              _pnlfreepos.Controls.Add( (Control)_txtangledeg );
+              _pnlfreepos.Controls.Add( _txtangledeg );
               htControls.Add("_txtangledeg", _txtangledeg);
 
               _txtdeg = new CEnhancedTextBox(this);
@@ -2583,7 +2583,7 @@
 
               _txtdeg.AddEvents();
 
-              _pnlfreepos.Controls.Add( (Control)_txtdeg );
+              _pnlfreepos.Controls.Add( _txtdeg );
               htControls.Add("_txtdeg", _txtdeg);
 
               _txtcoilcnt = new CEnhancedTextBox(this);
@@ -2604,7 +2604,7 @@
 
               _txtcoilcnt.AddEvents();
 
-              _pnlfreepos.Controls.Add( (Control)_txtcoilcnt );
+              _pnlfreepos.Controls.Add( _txtcoilcnt );
               htControls.Add("_txtcoilcnt", _txtcoilcnt);
 
               _txtdia = new CEnhancedTextBox(this);
@@ -2625,7 +2625,7 @@
 
               _txtdia.AddEvents();
 
-              _pnlfreepos.Controls.Add( (Control)_txtdia );
+              _pnlfreepos.Controls.Add( _txtdia );
               htControls.Add("_txtdia", _txtdia);
 
               _label30 = new CEnhancedLabel(this);
@@ -2643,7 +2643,7 @@
               _label30.Font =              new Font(_label30.Font.Name, 9, _label30.Font.Style);
 
 
-              _pnlfreepos.Controls.Add( (Control)_label30 );
+              _pnlfreepos.Controls.Add( _label30 );
               htControls.Add("_label30", _label30);
 
               // _label26 starts at x=15 while the other captions in this panel start at x=10.
@@ -2662,7 +2662,7 @@
               _label26.Font =              new Font(_label26.Font.Name, 9, _label26.Font.Style);
 
 
-              _pnlfreepos.Controls.Add( (Control)_label26 );
+              _pnlfreepos.Controls.Add( _label26 );
               htControls.Add("_label26", _label26);
 
               _label29 = new CEnhancedLabel(this);
@@ -2680,7 +2680,7 @@
               _label29.Font =              new Font(_label29.Font.Name, 9, _label29.Font.Style);
 
 
-              _pnlfreepos.Controls.Add( (Control)_label29 );
+              _pnlfreepos.Controls.Add( _label29 );
               htControls.Add("_label29", _label29);
 
               // _txtdiff and the boxes that follow are added to _pnlspc, not _pnlfreepos. They
@@ -2703,7 +2703,7 @@
 
               _txtdiff.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdiff );
+              _pnlspc.Controls.Add( _txtdiff );
               htControls.Add("_txtdiff", _txtdiff);
 
               _txtaver = new CEnhancedTextBox(this);
@@ -2724,7 +2724,7 @@
 
               _txtaver.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtaver );
+              _pnlspc.Controls.Add( _txtaver );
               htControls.Add("_txtaver", _txtaver);
 
               _txtdat5 = new CEnhancedTextBox(this);
@@ -2745,7 +2745,7 @@
 
               _txtdat5.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdat5 );
+              _pnlspc.Controls.Add( _txtdat5 );
               htControls.Add("_txtdat5", _txtdat5);
 
               _txtdat4 = new CEnhancedTextBox(this);
@@ -2766,7 +2766,7 @@
 
               _txtdat4.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdat4 );
+              _pnlspc.Controls.Add( _txtdat4 );
               htControls.Add("_txtdat4", _txtdat4);
 
               _txtdat3 = new CEnhancedTextBox(this);
@@ -2787,7 +2787,7 @@
 
               _txtdat3.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdat3 );
+              _pnlspc.Controls.Add( _txtdat3 );
               htControls.Add("_txtdat3", _txtdat3);
 
               _txtdat2 = new CEnhancedTextBox(this);
@@ -2808,7 +2808,7 @@
 
               _txtdat2.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdat2 );
+              _pnlspc.Controls.Add( _txtdat2 );
               htControls.Add("_txtdat2", _txtdat2);
 
               _txtdat1 = new CEnhancedTextBox(this);
@@ -2829,7 +2829,7 @@
 
               _txtdat1.AddEvents();
 
-              _pnlspc.Controls.Add( (Control)_txtdat1 );
+              _pnlspc.Controls.Add( _txtdat1 );
               htControls.Add("_txtdat1", _txtdat1);
 
               // _mnutoolmenu attaches to _frmfreeposi. Its entries FreePos and Spc have handlers
