@@ -57,7 +57,7 @@ public partial class b4p {
 			}
 			// The file must be written before _mnuadd_click, because that method reads it back
 			// from b4pdir to build the BLOB.
-			_img.SaveImage((Bitmap)_frmvisualaid.MyBitmap, b4pdir + @"\" + var_file);
+			_img.SaveImage(_frmvisualaid.MyBitmap, b4pdir + @"\" + var_file);
 			// _mnuadd_click clears _txtangle when it succeeds, so the name is gone after this
 			// call.
 			_mnuadd_click();
@@ -96,9 +96,9 @@ public partial class b4p {
 			_tblimage.Visible = false;
 			_frmvisualaid.show();
 			// The picture stored in the selected row is what gets turned into the bitmap.
-			_frmvisualaid.MyBitmap = Other.GetBitmapFromString((string)_tblimage.GetCell(@"image", (int)ParseNumber(var_row), true));
+			_frmvisualaid.MyBitmap = Other.GetBitmapFromString(_tblimage.GetCell(@"image", (int)ParseNumber(var_row), true));
 			// Putting the name back in _txtangle means a later save reuses it unless it is edited.
-			_txtangle.Text = (string)_tblimage.GetCell(@"name", (int)ParseNumber(var_row), true);
+			_txtangle.Text = _tblimage.GetCell(@"name", (int)ParseNumber(var_row), true);
 			return "";
 		}catch(Exception __ex){
 			ShowError(__ex, "_tblimage_selectionchanged");
@@ -137,16 +137,16 @@ public partial class b4p {
 		try{
 			// Every GetCell call converts the row text with ParseNumber, so an empty row string
 			// reads row 0.
-			_txtinternal.Text = (string)_springdata.GetCell("Internal", (int)ParseNumber(var_row), true);
-			_txtcoldod.Text = (string)_springdata.GetCell("ColdOd", (int)ParseNumber(var_row), true);
-			_txtcoldfp.Text = (string)_springdata.GetCell("ColdFp", (int)ParseNumber(var_row), true);
-			_txthotod.Text = (string)_springdata.GetCell("HotOd", (int)ParseNumber(var_row), true);
-			_txthotfp.Text = (string)_springdata.GetCell("HotFp", (int)ParseNumber(var_row), true);
-			_txtamtwire.Text = (string)_springdata.GetCell("AmtWire", (int)ParseNumber(var_row), true);
-			_txtpph.Text = (string)_springdata.GetCell("Pph", (int)ParseNumber(var_row), true);
-			_txtwiresize.Text = (string)_springdata.GetCell("WireSize", (int)ParseNumber(var_row), true);
-			_txtcyctime.Text = (string)_springdata.GetCell("CycTime", (int)ParseNumber(var_row), true);
-			_txtmach.Text = (string)_springdata.GetCell("Mach", (int)ParseNumber(var_row), true);
+			_txtinternal.Text = _springdata.GetCell("Internal", (int)ParseNumber(var_row), true);
+			_txtcoldod.Text = _springdata.GetCell("ColdOd", (int)ParseNumber(var_row), true);
+			_txtcoldfp.Text = _springdata.GetCell("ColdFp", (int)ParseNumber(var_row), true);
+			_txthotod.Text = _springdata.GetCell("HotOd", (int)ParseNumber(var_row), true);
+			_txthotfp.Text = _springdata.GetCell("HotFp", (int)ParseNumber(var_row), true);
+			_txtamtwire.Text = _springdata.GetCell("AmtWire", (int)ParseNumber(var_row), true);
+			_txtpph.Text = _springdata.GetCell("Pph", (int)ParseNumber(var_row), true);
+			_txtwiresize.Text = _springdata.GetCell("WireSize", (int)ParseNumber(var_row), true);
+			_txtcyctime.Text = _springdata.GetCell("CycTime", (int)ParseNumber(var_row), true);
+			_txtmach.Text = _springdata.GetCell("Mach", (int)ParseNumber(var_row), true);
 			_lblindex.Text = var_row;
 			// The key as it was before editing. The update uses it to find the row after Internal
 			// itself has been changed.
@@ -286,32 +286,32 @@ public partial class b4p {
 				}
 			}
 			errStep = 1;
-			_txtmach2.Text = (string)_camdata.GetCell("Mach", (int)ParseNumber(var_row), true);
-			_txtinternal2.Text = (string)_camdata.GetCell("Internal", (int)ParseNumber(var_row), true);
-			_txtcam1.Text = (string)_camdata.GetCell("Cam1", (int)ParseNumber(var_row), true);
-			_txtcam2.Text = (string)_camdata.GetCell("Cam2", (int)ParseNumber(var_row), true);
-			_txtcam3.Text = (string)_camdata.GetCell("Cam3", (int)ParseNumber(var_row), true);
-			_txtcam4.Text = (string)_camdata.GetCell("Cam4", (int)ParseNumber(var_row), true);
-			_txtcam5.Text = (string)_camdata.GetCell("Cam5", (int)ParseNumber(var_row), true);
-			_txtcam6.Text = (string)_camdata.GetCell("Cam6", (int)ParseNumber(var_row), true);
-			_txtcam7.Text = (string)_camdata.GetCell("Cam7", (int)ParseNumber(var_row), true);
-			_txtcam8.Text = (string)_camdata.GetCell("Cam8", (int)ParseNumber(var_row), true);
-			_txtcamang1.Text = (string)_camdata.GetCell("CamAng1", (int)ParseNumber(var_row), true);
-			_txtcamang2.Text = (string)_camdata.GetCell("CamAng2", (int)ParseNumber(var_row), true);
-			_txtcamang3.Text = (string)_camdata.GetCell("CamAng3", (int)ParseNumber(var_row), true);
-			_txtcamang4.Text = (string)_camdata.GetCell("CamAng4", (int)ParseNumber(var_row), true);
-			_txtcamang5.Text = (string)_camdata.GetCell("CamAng5", (int)ParseNumber(var_row), true);
-			_txtcamang6.Text = (string)_camdata.GetCell("CamAng6", (int)ParseNumber(var_row), true);
-			_txtcamang7.Text = (string)_camdata.GetCell("CamAng7", (int)ParseNumber(var_row), true);
-			_txtcamang8.Text = (string)_camdata.GetCell("CamAng8", (int)ParseNumber(var_row), true);
-			_txttool1.Text = (string)_camdata.GetCell("Tool1", (int)ParseNumber(var_row), true);
-			_txttool2.Text = (string)_camdata.GetCell("Tool2", (int)ParseNumber(var_row), true);
-			_txttool3.Text = (string)_camdata.GetCell("Tool3", (int)ParseNumber(var_row), true);
-			_txttool4.Text = (string)_camdata.GetCell("Tool4", (int)ParseNumber(var_row), true);
-			_txttool5.Text = (string)_camdata.GetCell("Tool5", (int)ParseNumber(var_row), true);
-			_txttool6.Text = (string)_camdata.GetCell("Tool6", (int)ParseNumber(var_row), true);
-			_txttool7.Text = (string)_camdata.GetCell("Tool7", (int)ParseNumber(var_row), true);
-			_txttool8.Text = (string)_camdata.GetCell("Tool8", (int)ParseNumber(var_row), true);
+			_txtmach2.Text = _camdata.GetCell("Mach", (int)ParseNumber(var_row), true);
+			_txtinternal2.Text = _camdata.GetCell("Internal", (int)ParseNumber(var_row), true);
+			_txtcam1.Text = _camdata.GetCell("Cam1", (int)ParseNumber(var_row), true);
+			_txtcam2.Text = _camdata.GetCell("Cam2", (int)ParseNumber(var_row), true);
+			_txtcam3.Text = _camdata.GetCell("Cam3", (int)ParseNumber(var_row), true);
+			_txtcam4.Text = _camdata.GetCell("Cam4", (int)ParseNumber(var_row), true);
+			_txtcam5.Text = _camdata.GetCell("Cam5", (int)ParseNumber(var_row), true);
+			_txtcam6.Text = _camdata.GetCell("Cam6", (int)ParseNumber(var_row), true);
+			_txtcam7.Text = _camdata.GetCell("Cam7", (int)ParseNumber(var_row), true);
+			_txtcam8.Text = _camdata.GetCell("Cam8", (int)ParseNumber(var_row), true);
+			_txtcamang1.Text = _camdata.GetCell("CamAng1", (int)ParseNumber(var_row), true);
+			_txtcamang2.Text = _camdata.GetCell("CamAng2", (int)ParseNumber(var_row), true);
+			_txtcamang3.Text = _camdata.GetCell("CamAng3", (int)ParseNumber(var_row), true);
+			_txtcamang4.Text = _camdata.GetCell("CamAng4", (int)ParseNumber(var_row), true);
+			_txtcamang5.Text = _camdata.GetCell("CamAng5", (int)ParseNumber(var_row), true);
+			_txtcamang6.Text = _camdata.GetCell("CamAng6", (int)ParseNumber(var_row), true);
+			_txtcamang7.Text = _camdata.GetCell("CamAng7", (int)ParseNumber(var_row), true);
+			_txtcamang8.Text = _camdata.GetCell("CamAng8", (int)ParseNumber(var_row), true);
+			_txttool1.Text = _camdata.GetCell("Tool1", (int)ParseNumber(var_row), true);
+			_txttool2.Text = _camdata.GetCell("Tool2", (int)ParseNumber(var_row), true);
+			_txttool3.Text = _camdata.GetCell("Tool3", (int)ParseNumber(var_row), true);
+			_txttool4.Text = _camdata.GetCell("Tool4", (int)ParseNumber(var_row), true);
+			_txttool5.Text = _camdata.GetCell("Tool5", (int)ParseNumber(var_row), true);
+			_txttool6.Text = _camdata.GetCell("Tool6", (int)ParseNumber(var_row), true);
+			_txttool7.Text = _camdata.GetCell("Tool7", (int)ParseNumber(var_row), true);
+			_txttool8.Text = _camdata.GetCell("Tool8", (int)ParseNumber(var_row), true);
 			// The same _lblindex is shared with the spring record screen. It holds whichever row
 			// was opened last.
 			_lblindex.Text = var_row;
@@ -362,7 +362,7 @@ public partial class b4p {
 	private string _btnclosemain_click(){
 		try{
 			// The connection is released before the menu form closes.
-			if (_con != null) ((IDisposable)_con).Dispose();
+			if (_con != null) _con.Dispose();
 			_frmmenu.close();
 			return "";
 		}catch(Exception __ex){
